@@ -1,0 +1,2107 @@
+#pragma warning disable 1591
+
+namespace DorteVia {
+    using System;
+    using System.Web.Services;
+    using System.Diagnostics;
+    using System.Web.Services.Protocols;
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.6.1055.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="DeviceSwapIfaceImplServiceSoapBinding", Namespace="http://iface.server.webservice.grkj.com/")]
+    public class DeviceSwapIfaceImplService : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        private System.Threading.SendOrPostCallback wqfxySelfcheckOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback wqfxyAdjustOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback vasmLogOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback dyhwAdjustOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ydjSelfcheckOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback hjcsgyqSelfcheckOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback sdsqtfxySelfcheckOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback argChangOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback loadDownDataOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback lightproofSmokeDataOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback cgjLSPSelfcheckOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getSatateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getCheckResultOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getAsmLimitOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback obdResultOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback lightproofSmokeLogOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback sendMessageOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback cgjPLHPSelfcheckOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback doubleIdleLogOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback loadDownLogOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback doubleIdleDataOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback lljSelfcheckOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback vasmDataOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback softVersionOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback bgAirHCOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback obdResultLogOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback dyhwSelfcheckOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback cgjSelfcheckOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getCarInfoOperationCompleted;
+        
+        public DeviceSwapIfaceImplService(string url = "") {
+            this.Url = url=="" ? "http://127.0.0.1:8095/jzjczjk/services/deviceSwap" : url;
+        }
+        
+        public event wqfxySelfcheckCompletedEventHandler wqfxySelfcheckCompleted;
+        
+        public event wqfxyAdjustCompletedEventHandler wqfxyAdjustCompleted;
+        
+        public event vasmLogCompletedEventHandler vasmLogCompleted;
+        
+        public event dyhwAdjustCompletedEventHandler dyhwAdjustCompleted;
+        
+        public event ydjSelfcheckCompletedEventHandler ydjSelfcheckCompleted;
+        
+        public event hjcsgyqSelfcheckCompletedEventHandler hjcsgyqSelfcheckCompleted;
+        
+        public event sdsqtfxySelfcheckCompletedEventHandler sdsqtfxySelfcheckCompleted;
+        
+        public event argChangCompletedEventHandler argChangCompleted;
+        
+        public event loadDownDataCompletedEventHandler loadDownDataCompleted;
+        
+        public event lightproofSmokeDataCompletedEventHandler lightproofSmokeDataCompleted;
+        
+        public event cgjLSPSelfcheckCompletedEventHandler cgjLSPSelfcheckCompleted;
+        
+        public event getSatateCompletedEventHandler getSatateCompleted;
+        
+        public event getCheckResultCompletedEventHandler getCheckResultCompleted;
+        
+        public event getAsmLimitCompletedEventHandler getAsmLimitCompleted;
+        
+        public event obdResultCompletedEventHandler obdResultCompleted;
+        
+        public event lightproofSmokeLogCompletedEventHandler lightproofSmokeLogCompleted;
+        
+        public event sendMessageCompletedEventHandler sendMessageCompleted;
+        
+        public event cgjPLHPSelfcheckCompletedEventHandler cgjPLHPSelfcheckCompleted;
+        
+        public event doubleIdleLogCompletedEventHandler doubleIdleLogCompleted;
+        
+        public event loadDownLogCompletedEventHandler loadDownLogCompleted;
+        
+        public event doubleIdleDataCompletedEventHandler doubleIdleDataCompleted;
+        
+        public event lljSelfcheckCompletedEventHandler lljSelfcheckCompleted;
+        
+        public event vasmDataCompletedEventHandler vasmDataCompleted;
+        
+        public event softVersionCompletedEventHandler softVersionCompleted;
+        
+        public event bgAirHCCompletedEventHandler bgAirHCCompleted;
+        
+        public event obdResultLogCompletedEventHandler obdResultLogCompleted;
+        
+        public event dyhwSelfcheckCompletedEventHandler dyhwSelfcheckCompleted;
+        
+        public event cgjSelfcheckCompletedEventHandler cgjSelfcheckCompleted;
+        
+        public event getCarInfoCompletedEventHandler getCarInfoCompleted;
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://iface.server.webservice.grkj.com/", ResponseNamespace="http://iface.server.webservice.grkj.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string wqfxySelfcheck([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string registCode, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string tightnessResult, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string checkTimeStart, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string checkTimeEnd, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string remark) {
+            object[] results = this.Invoke("wqfxySelfcheck", new object[] {
+                        registCode,
+                        tightnessResult,
+                        checkTimeStart,
+                        checkTimeEnd,
+                        remark});
+            return ((string)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginwqfxySelfcheck(string registCode, string tightnessResult, string checkTimeStart, string checkTimeEnd, string remark, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("wqfxySelfcheck", new object[] {
+                        registCode,
+                        tightnessResult,
+                        checkTimeStart,
+                        checkTimeEnd,
+                        remark}, callback, asyncState);
+        }
+        
+        public string EndwqfxySelfcheck(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((string)(results[0]));
+        }
+        
+        public void wqfxySelfcheckAsync(string registCode, string tightnessResult, string checkTimeStart, string checkTimeEnd, string remark) {
+            this.wqfxySelfcheckAsync(registCode, tightnessResult, checkTimeStart, checkTimeEnd, remark, null);
+        }
+        
+        public void wqfxySelfcheckAsync(string registCode, string tightnessResult, string checkTimeStart, string checkTimeEnd, string remark, object userState) {
+            if ((this.wqfxySelfcheckOperationCompleted == null)) {
+                this.wqfxySelfcheckOperationCompleted = new System.Threading.SendOrPostCallback(this.OnwqfxySelfcheckOperationCompleted);
+            }
+            this.InvokeAsync("wqfxySelfcheck", new object[] {
+                        registCode,
+                        tightnessResult,
+                        checkTimeStart,
+                        checkTimeEnd,
+                        remark}, this.wqfxySelfcheckOperationCompleted, userState);
+        }
+        
+        private void OnwqfxySelfcheckOperationCompleted(object arg) {
+            if ((this.wqfxySelfcheckCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.wqfxySelfcheckCompleted(this, new wqfxySelfcheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://iface.server.webservice.grkj.com/", ResponseNamespace="http://iface.server.webservice.grkj.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string wqfxyAdjust([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string registCode, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string gasType, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double labelValueCO2, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double detectValueCO2, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double labelValueCO, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double detectValueCO, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double labelValueNO, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double detectValueNO, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double labelValueHC, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double detectValueHC, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double labelValueO2, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double detectValueO2, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double labelValuePEF, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double labelValueC3H8, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string adjustResult, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string adjustTimeStart, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string adjustTimeEnd, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string remark) {
+            object[] results = this.Invoke("wqfxyAdjust", new object[] {
+                        registCode,
+                        gasType,
+                        labelValueCO2,
+                        detectValueCO2,
+                        labelValueCO,
+                        detectValueCO,
+                        labelValueNO,
+                        detectValueNO,
+                        labelValueHC,
+                        detectValueHC,
+                        labelValueO2,
+                        detectValueO2,
+                        labelValuePEF,
+                        labelValueC3H8,
+                        adjustResult,
+                        adjustTimeStart,
+                        adjustTimeEnd,
+                        remark});
+            return ((string)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginwqfxyAdjust(string registCode, string gasType, double labelValueCO2, double detectValueCO2, double labelValueCO, double detectValueCO, double labelValueNO, double detectValueNO, double labelValueHC, double detectValueHC, double labelValueO2, double detectValueO2, double labelValuePEF, double labelValueC3H8, string adjustResult, string adjustTimeStart, string adjustTimeEnd, string remark, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("wqfxyAdjust", new object[] {
+                        registCode,
+                        gasType,
+                        labelValueCO2,
+                        detectValueCO2,
+                        labelValueCO,
+                        detectValueCO,
+                        labelValueNO,
+                        detectValueNO,
+                        labelValueHC,
+                        detectValueHC,
+                        labelValueO2,
+                        detectValueO2,
+                        labelValuePEF,
+                        labelValueC3H8,
+                        adjustResult,
+                        adjustTimeStart,
+                        adjustTimeEnd,
+                        remark}, callback, asyncState);
+        }
+        
+        public string EndwqfxyAdjust(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((string)(results[0]));
+        }
+        
+        public void wqfxyAdjustAsync(string registCode, string gasType, double labelValueCO2, double detectValueCO2, double labelValueCO, double detectValueCO, double labelValueNO, double detectValueNO, double labelValueHC, double detectValueHC, double labelValueO2, double detectValueO2, double labelValuePEF, double labelValueC3H8, string adjustResult, string adjustTimeStart, string adjustTimeEnd, string remark) {
+            this.wqfxyAdjustAsync(registCode, gasType, labelValueCO2, detectValueCO2, labelValueCO, detectValueCO, labelValueNO, detectValueNO, labelValueHC, detectValueHC, labelValueO2, detectValueO2, labelValuePEF, labelValueC3H8, adjustResult, adjustTimeStart, adjustTimeEnd, remark, null);
+        }
+        
+        public void wqfxyAdjustAsync(string registCode, string gasType, double labelValueCO2, double detectValueCO2, double labelValueCO, double detectValueCO, double labelValueNO, double detectValueNO, double labelValueHC, double detectValueHC, double labelValueO2, double detectValueO2, double labelValuePEF, double labelValueC3H8, string adjustResult, string adjustTimeStart, string adjustTimeEnd, string remark, object userState) {
+            if ((this.wqfxyAdjustOperationCompleted == null)) {
+                this.wqfxyAdjustOperationCompleted = new System.Threading.SendOrPostCallback(this.OnwqfxyAdjustOperationCompleted);
+            }
+            this.InvokeAsync("wqfxyAdjust", new object[] {
+                        registCode,
+                        gasType,
+                        labelValueCO2,
+                        detectValueCO2,
+                        labelValueCO,
+                        detectValueCO,
+                        labelValueNO,
+                        detectValueNO,
+                        labelValueHC,
+                        detectValueHC,
+                        labelValueO2,
+                        detectValueO2,
+                        labelValuePEF,
+                        labelValueC3H8,
+                        adjustResult,
+                        adjustTimeStart,
+                        adjustTimeEnd,
+                        remark}, this.wqfxyAdjustOperationCompleted, userState);
+        }
+        
+        private void OnwqfxyAdjustOperationCompleted(object arg) {
+            if ((this.wqfxyAdjustCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.wqfxyAdjustCompleted(this, new wqfxyAdjustCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://iface.server.webservice.grkj.com/", ResponseNamespace="http://iface.server.webservice.grkj.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string vasmLog([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string businessId, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string registCode, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int inspectNum, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double clzHC, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double clzCO, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double clzNO, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double cs, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double zs, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double clzO2, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double clzCO2, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double xsxzxs, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double sdxzxs, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double totalPower, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double parasPower, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double indicPower, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double envirTemperature, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double envirAirPressure, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double envirHumidity, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double yw, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double lambdaValue) {
+            object[] results = this.Invoke("vasmLog", new object[] {
+                        businessId,
+                        registCode,
+                        inspectNum,
+                        clzHC,
+                        clzCO,
+                        clzNO,
+                        cs,
+                        zs,
+                        clzO2,
+                        clzCO2,
+                        xsxzxs,
+                        sdxzxs,
+                        totalPower,
+                        parasPower,
+                        indicPower,
+                        envirTemperature,
+                        envirAirPressure,
+                        envirHumidity,
+                        yw,
+                        lambdaValue});
+            return ((string)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginvasmLog(string businessId, string registCode, int inspectNum, double clzHC, double clzCO, double clzNO, double cs, double zs, double clzO2, double clzCO2, double xsxzxs, double sdxzxs, double totalPower, double parasPower, double indicPower, double envirTemperature, double envirAirPressure, double envirHumidity, double yw, double lambdaValue, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("vasmLog", new object[] {
+                        businessId,
+                        registCode,
+                        inspectNum,
+                        clzHC,
+                        clzCO,
+                        clzNO,
+                        cs,
+                        zs,
+                        clzO2,
+                        clzCO2,
+                        xsxzxs,
+                        sdxzxs,
+                        totalPower,
+                        parasPower,
+                        indicPower,
+                        envirTemperature,
+                        envirAirPressure,
+                        envirHumidity,
+                        yw,
+                        lambdaValue}, callback, asyncState);
+        }
+        
+        public string EndvasmLog(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((string)(results[0]));
+        }
+        
+        public void vasmLogAsync(string businessId, string registCode, int inspectNum, double clzHC, double clzCO, double clzNO, double cs, double zs, double clzO2, double clzCO2, double xsxzxs, double sdxzxs, double totalPower, double parasPower, double indicPower, double envirTemperature, double envirAirPressure, double envirHumidity, double yw, double lambdaValue) {
+            this.vasmLogAsync(businessId, registCode, inspectNum, clzHC, clzCO, clzNO, cs, zs, clzO2, clzCO2, xsxzxs, sdxzxs, totalPower, parasPower, indicPower, envirTemperature, envirAirPressure, envirHumidity, yw, lambdaValue, null);
+        }
+        
+        public void vasmLogAsync(string businessId, string registCode, int inspectNum, double clzHC, double clzCO, double clzNO, double cs, double zs, double clzO2, double clzCO2, double xsxzxs, double sdxzxs, double totalPower, double parasPower, double indicPower, double envirTemperature, double envirAirPressure, double envirHumidity, double yw, double lambdaValue, object userState) {
+            if ((this.vasmLogOperationCompleted == null)) {
+                this.vasmLogOperationCompleted = new System.Threading.SendOrPostCallback(this.OnvasmLogOperationCompleted);
+            }
+            this.InvokeAsync("vasmLog", new object[] {
+                        businessId,
+                        registCode,
+                        inspectNum,
+                        clzHC,
+                        clzCO,
+                        clzNO,
+                        cs,
+                        zs,
+                        clzO2,
+                        clzCO2,
+                        xsxzxs,
+                        sdxzxs,
+                        totalPower,
+                        parasPower,
+                        indicPower,
+                        envirTemperature,
+                        envirAirPressure,
+                        envirHumidity,
+                        yw,
+                        lambdaValue}, this.vasmLogOperationCompleted, userState);
+        }
+        
+        private void OnvasmLogOperationCompleted(object arg) {
+            if ((this.vasmLogCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.vasmLogCompleted(this, new vasmLogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://iface.server.webservice.grkj.com/", ResponseNamespace="http://iface.server.webservice.grkj.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string dyhwAdjust([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string registCode, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string gasType, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double labelValueNO, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double detectValueNO, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double labelValueNO2, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double detectValueNO2, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string adjustResult, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string adjustTimeStart, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string adjustTimeEnd, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string remark, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double labelValueCO2, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double detectValueCO2) {
+            object[] results = this.Invoke("dyhwAdjust", new object[] {
+                        registCode,
+                        gasType,
+                        labelValueNO,
+                        detectValueNO,
+                        labelValueNO2,
+                        detectValueNO2,
+                        adjustResult,
+                        adjustTimeStart,
+                        adjustTimeEnd,
+                        remark,
+                        labelValueCO2,
+                        detectValueCO2});
+            return ((string)(results[0]));
+        }
+        
+        public System.IAsyncResult BegindyhwAdjust(string registCode, string gasType, double labelValueNO, double detectValueNO, double labelValueNO2, double detectValueNO2, string adjustResult, string adjustTimeStart, string adjustTimeEnd, string remark, double labelValueCO2, double detectValueCO2, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("dyhwAdjust", new object[] {
+                        registCode,
+                        gasType,
+                        labelValueNO,
+                        detectValueNO,
+                        labelValueNO2,
+                        detectValueNO2,
+                        adjustResult,
+                        adjustTimeStart,
+                        adjustTimeEnd,
+                        remark,
+                        labelValueCO2,
+                        detectValueCO2}, callback, asyncState);
+        }
+        
+        public string EnddyhwAdjust(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((string)(results[0]));
+        }
+        
+        public void dyhwAdjustAsync(string registCode, string gasType, double labelValueNO, double detectValueNO, double labelValueNO2, double detectValueNO2, string adjustResult, string adjustTimeStart, string adjustTimeEnd, string remark, double labelValueCO2, double detectValueCO2) {
+            this.dyhwAdjustAsync(registCode, gasType, labelValueNO, detectValueNO, labelValueNO2, detectValueNO2, adjustResult, adjustTimeStart, adjustTimeEnd, remark, labelValueCO2, detectValueCO2, null);
+        }
+        
+        public void dyhwAdjustAsync(string registCode, string gasType, double labelValueNO, double detectValueNO, double labelValueNO2, double detectValueNO2, string adjustResult, string adjustTimeStart, string adjustTimeEnd, string remark, double labelValueCO2, double detectValueCO2, object userState) {
+            if ((this.dyhwAdjustOperationCompleted == null)) {
+                this.dyhwAdjustOperationCompleted = new System.Threading.SendOrPostCallback(this.OndyhwAdjustOperationCompleted);
+            }
+            this.InvokeAsync("dyhwAdjust", new object[] {
+                        registCode,
+                        gasType,
+                        labelValueNO,
+                        detectValueNO,
+                        labelValueNO2,
+                        detectValueNO2,
+                        adjustResult,
+                        adjustTimeStart,
+                        adjustTimeEnd,
+                        remark,
+                        labelValueCO2,
+                        detectValueCO2}, this.dyhwAdjustOperationCompleted, userState);
+        }
+        
+        private void OndyhwAdjustOperationCompleted(object arg) {
+            if ((this.dyhwAdjustCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.dyhwAdjustCompleted(this, new dyhwAdjustCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://iface.server.webservice.grkj.com/", ResponseNamespace="http://iface.server.webservice.grkj.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string ydjSelfcheck([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string registCode, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string zeroResult, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double labelValueN50, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double labelValueN70, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double N50, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double N70, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double error50, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double error70, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string checkResult, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string checkTimeStart, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string checkTimeEnd, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string remark) {
+            object[] results = this.Invoke("ydjSelfcheck", new object[] {
+                        registCode,
+                        zeroResult,
+                        labelValueN50,
+                        labelValueN70,
+                        N50,
+                        N70,
+                        error50,
+                        error70,
+                        checkResult,
+                        checkTimeStart,
+                        checkTimeEnd,
+                        remark});
+            return ((string)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginydjSelfcheck(string registCode, string zeroResult, double labelValueN50, double labelValueN70, double N50, double N70, double error50, double error70, string checkResult, string checkTimeStart, string checkTimeEnd, string remark, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("ydjSelfcheck", new object[] {
+                        registCode,
+                        zeroResult,
+                        labelValueN50,
+                        labelValueN70,
+                        N50,
+                        N70,
+                        error50,
+                        error70,
+                        checkResult,
+                        checkTimeStart,
+                        checkTimeEnd,
+                        remark}, callback, asyncState);
+        }
+        
+        public string EndydjSelfcheck(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((string)(results[0]));
+        }
+        
+        public void ydjSelfcheckAsync(string registCode, string zeroResult, double labelValueN50, double labelValueN70, double N50, double N70, double error50, double error70, string checkResult, string checkTimeStart, string checkTimeEnd, string remark) {
+            this.ydjSelfcheckAsync(registCode, zeroResult, labelValueN50, labelValueN70, N50, N70, error50, error70, checkResult, checkTimeStart, checkTimeEnd, remark, null);
+        }
+        
+        public void ydjSelfcheckAsync(string registCode, string zeroResult, double labelValueN50, double labelValueN70, double N50, double N70, double error50, double error70, string checkResult, string checkTimeStart, string checkTimeEnd, string remark, object userState) {
+            if ((this.ydjSelfcheckOperationCompleted == null)) {
+                this.ydjSelfcheckOperationCompleted = new System.Threading.SendOrPostCallback(this.OnydjSelfcheckOperationCompleted);
+            }
+            this.InvokeAsync("ydjSelfcheck", new object[] {
+                        registCode,
+                        zeroResult,
+                        labelValueN50,
+                        labelValueN70,
+                        N50,
+                        N70,
+                        error50,
+                        error70,
+                        checkResult,
+                        checkTimeStart,
+                        checkTimeEnd,
+                        remark}, this.ydjSelfcheckOperationCompleted, userState);
+        }
+        
+        private void OnydjSelfcheckOperationCompleted(object arg) {
+            if ((this.ydjSelfcheckCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ydjSelfcheckCompleted(this, new ydjSelfcheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://iface.server.webservice.grkj.com/", ResponseNamespace="http://iface.server.webservice.grkj.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string hjcsgyqSelfcheck([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string registCode, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double actualTemperature, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double temperature, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double actualHumidity, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double humidity, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double actualAirPressure, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double airPressure, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string checkTimeStart, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string checkTimeEnd, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string remark) {
+            object[] results = this.Invoke("hjcsgyqSelfcheck", new object[] {
+                        registCode,
+                        actualTemperature,
+                        temperature,
+                        actualHumidity,
+                        humidity,
+                        actualAirPressure,
+                        airPressure,
+                        checkTimeStart,
+                        checkTimeEnd,
+                        remark});
+            return ((string)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginhjcsgyqSelfcheck(string registCode, double actualTemperature, double temperature, double actualHumidity, double humidity, double actualAirPressure, double airPressure, string checkTimeStart, string checkTimeEnd, string remark, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("hjcsgyqSelfcheck", new object[] {
+                        registCode,
+                        actualTemperature,
+                        temperature,
+                        actualHumidity,
+                        humidity,
+                        actualAirPressure,
+                        airPressure,
+                        checkTimeStart,
+                        checkTimeEnd,
+                        remark}, callback, asyncState);
+        }
+        
+        public string EndhjcsgyqSelfcheck(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((string)(results[0]));
+        }
+        
+        public void hjcsgyqSelfcheckAsync(string registCode, double actualTemperature, double temperature, double actualHumidity, double humidity, double actualAirPressure, double airPressure, string checkTimeStart, string checkTimeEnd, string remark) {
+            this.hjcsgyqSelfcheckAsync(registCode, actualTemperature, temperature, actualHumidity, humidity, actualAirPressure, airPressure, checkTimeStart, checkTimeEnd, remark, null);
+        }
+        
+        public void hjcsgyqSelfcheckAsync(string registCode, double actualTemperature, double temperature, double actualHumidity, double humidity, double actualAirPressure, double airPressure, string checkTimeStart, string checkTimeEnd, string remark, object userState) {
+            if ((this.hjcsgyqSelfcheckOperationCompleted == null)) {
+                this.hjcsgyqSelfcheckOperationCompleted = new System.Threading.SendOrPostCallback(this.OnhjcsgyqSelfcheckOperationCompleted);
+            }
+            this.InvokeAsync("hjcsgyqSelfcheck", new object[] {
+                        registCode,
+                        actualTemperature,
+                        temperature,
+                        actualHumidity,
+                        humidity,
+                        actualAirPressure,
+                        airPressure,
+                        checkTimeStart,
+                        checkTimeEnd,
+                        remark}, this.hjcsgyqSelfcheckOperationCompleted, userState);
+        }
+        
+        private void OnhjcsgyqSelfcheckOperationCompleted(object arg) {
+            if ((this.hjcsgyqSelfcheckCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.hjcsgyqSelfcheckCompleted(this, new hjcsgyqSelfcheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://iface.server.webservice.grkj.com/", ResponseNamespace="http://iface.server.webservice.grkj.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string sdsqtfxySelfcheck([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string registCode, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string tightnessResult, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string lFlowResult, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double canliuHC, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string checkResult, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string checkTimeStart, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string checkTimeEnd, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string remark) {
+            object[] results = this.Invoke("sdsqtfxySelfcheck", new object[] {
+                        registCode,
+                        tightnessResult,
+                        lFlowResult,
+                        canliuHC,
+                        checkResult,
+                        checkTimeStart,
+                        checkTimeEnd,
+                        remark});
+            return ((string)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginsdsqtfxySelfcheck(string registCode, string tightnessResult, string lFlowResult, double canliuHC, string checkResult, string checkTimeStart, string checkTimeEnd, string remark, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("sdsqtfxySelfcheck", new object[] {
+                        registCode,
+                        tightnessResult,
+                        lFlowResult,
+                        canliuHC,
+                        checkResult,
+                        checkTimeStart,
+                        checkTimeEnd,
+                        remark}, callback, asyncState);
+        }
+        
+        public string EndsdsqtfxySelfcheck(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((string)(results[0]));
+        }
+        
+        public void sdsqtfxySelfcheckAsync(string registCode, string tightnessResult, string lFlowResult, double canliuHC, string checkResult, string checkTimeStart, string checkTimeEnd, string remark) {
+            this.sdsqtfxySelfcheckAsync(registCode, tightnessResult, lFlowResult, canliuHC, checkResult, checkTimeStart, checkTimeEnd, remark, null);
+        }
+        
+        public void sdsqtfxySelfcheckAsync(string registCode, string tightnessResult, string lFlowResult, double canliuHC, string checkResult, string checkTimeStart, string checkTimeEnd, string remark, object userState) {
+            if ((this.sdsqtfxySelfcheckOperationCompleted == null)) {
+                this.sdsqtfxySelfcheckOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsdsqtfxySelfcheckOperationCompleted);
+            }
+            this.InvokeAsync("sdsqtfxySelfcheck", new object[] {
+                        registCode,
+                        tightnessResult,
+                        lFlowResult,
+                        canliuHC,
+                        checkResult,
+                        checkTimeStart,
+                        checkTimeEnd,
+                        remark}, this.sdsqtfxySelfcheckOperationCompleted, userState);
+        }
+        
+        private void OnsdsqtfxySelfcheckOperationCompleted(object arg) {
+            if ((this.sdsqtfxySelfcheckCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.sdsqtfxySelfcheckCompleted(this, new sdsqtfxySelfcheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://iface.server.webservice.grkj.com/", ResponseNamespace="http://iface.server.webservice.grkj.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string argChang([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string registCode, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string argName, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string oldValue, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string newValue, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string changeTime, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string remark) {
+            object[] results = this.Invoke("argChang", new object[] {
+                        registCode,
+                        argName,
+                        oldValue,
+                        newValue,
+                        changeTime,
+                        remark});
+            return ((string)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginargChang(string registCode, string argName, string oldValue, string newValue, string changeTime, string remark, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("argChang", new object[] {
+                        registCode,
+                        argName,
+                        oldValue,
+                        newValue,
+                        changeTime,
+                        remark}, callback, asyncState);
+        }
+        
+        public string EndargChang(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((string)(results[0]));
+        }
+        
+        public void argChangAsync(string registCode, string argName, string oldValue, string newValue, string changeTime, string remark) {
+            this.argChangAsync(registCode, argName, oldValue, newValue, changeTime, remark, null);
+        }
+        
+        public void argChangAsync(string registCode, string argName, string oldValue, string newValue, string changeTime, string remark, object userState) {
+            if ((this.argChangOperationCompleted == null)) {
+                this.argChangOperationCompleted = new System.Threading.SendOrPostCallback(this.OnargChangOperationCompleted);
+            }
+            this.InvokeAsync("argChang", new object[] {
+                        registCode,
+                        argName,
+                        oldValue,
+                        newValue,
+                        changeTime,
+                        remark}, this.argChangOperationCompleted, userState);
+        }
+        
+        private void OnargChangOperationCompleted(object arg) {
+            if ((this.argChangCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.argChangCompleted(this, new argChangCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://iface.server.webservice.grkj.com/", ResponseNamespace="http://iface.server.webservice.grkj.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string loadDownData([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string businessId, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string registCode, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double smokeK100, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double smokeK90, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double smokeK80, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double power, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double speed, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double mortorSpeed, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double idleRotateSpeed, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double valueNO, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double tempreture, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double humidity, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double airPressure, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string timeStart, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string timeEnd) {
+            object[] results = this.Invoke("loadDownData", new object[] {
+                        businessId,
+                        registCode,
+                        smokeK100,
+                        smokeK90,
+                        smokeK80,
+                        power,
+                        speed,
+                        mortorSpeed,
+                        idleRotateSpeed,
+                        valueNO,
+                        tempreture,
+                        humidity,
+                        airPressure,
+                        timeStart,
+                        timeEnd});
+            return ((string)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginloadDownData(string businessId, string registCode, double smokeK100, double smokeK90, double smokeK80, double power, double speed, double mortorSpeed, double idleRotateSpeed, double valueNO, double tempreture, double humidity, double airPressure, string timeStart, string timeEnd, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("loadDownData", new object[] {
+                        businessId,
+                        registCode,
+                        smokeK100,
+                        smokeK90,
+                        smokeK80,
+                        power,
+                        speed,
+                        mortorSpeed,
+                        idleRotateSpeed,
+                        valueNO,
+                        tempreture,
+                        humidity,
+                        airPressure,
+                        timeStart,
+                        timeEnd}, callback, asyncState);
+        }
+        
+        public string EndloadDownData(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((string)(results[0]));
+        }
+        
+        public void loadDownDataAsync(string businessId, string registCode, double smokeK100, double smokeK90, double smokeK80, double power, double speed, double mortorSpeed, double idleRotateSpeed, double valueNO, double tempreture, double humidity, double airPressure, string timeStart, string timeEnd) {
+            this.loadDownDataAsync(businessId, registCode, smokeK100, smokeK90, smokeK80, power, speed, mortorSpeed, idleRotateSpeed, valueNO, tempreture, humidity, airPressure, timeStart, timeEnd, null);
+        }
+        
+        public void loadDownDataAsync(string businessId, string registCode, double smokeK100, double smokeK90, double smokeK80, double power, double speed, double mortorSpeed, double idleRotateSpeed, double valueNO, double tempreture, double humidity, double airPressure, string timeStart, string timeEnd, object userState) {
+            if ((this.loadDownDataOperationCompleted == null)) {
+                this.loadDownDataOperationCompleted = new System.Threading.SendOrPostCallback(this.OnloadDownDataOperationCompleted);
+            }
+            this.InvokeAsync("loadDownData", new object[] {
+                        businessId,
+                        registCode,
+                        smokeK100,
+                        smokeK90,
+                        smokeK80,
+                        power,
+                        speed,
+                        mortorSpeed,
+                        idleRotateSpeed,
+                        valueNO,
+                        tempreture,
+                        humidity,
+                        airPressure,
+                        timeStart,
+                        timeEnd}, this.loadDownDataOperationCompleted, userState);
+        }
+        
+        private void OnloadDownDataOperationCompleted(object arg) {
+            if ((this.loadDownDataCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.loadDownDataCompleted(this, new loadDownDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://iface.server.webservice.grkj.com/", ResponseNamespace="http://iface.server.webservice.grkj.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string lightproofSmokeData([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string businessId, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string registCode, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double smokeValue1, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double smokeValue2, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double smokeValue3, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double tempreture, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double humidity, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double airPressure, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string timeStart, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string timeEnd, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int zs) {
+            object[] results = this.Invoke("lightproofSmokeData", new object[] {
+                        businessId,
+                        registCode,
+                        smokeValue1,
+                        smokeValue2,
+                        smokeValue3,
+                        tempreture,
+                        humidity,
+                        airPressure,
+                        timeStart,
+                        timeEnd,
+                        zs});
+            return ((string)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginlightproofSmokeData(string businessId, string registCode, double smokeValue1, double smokeValue2, double smokeValue3, double tempreture, double humidity, double airPressure, string timeStart, string timeEnd, int zs, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("lightproofSmokeData", new object[] {
+                        businessId,
+                        registCode,
+                        smokeValue1,
+                        smokeValue2,
+                        smokeValue3,
+                        tempreture,
+                        humidity,
+                        airPressure,
+                        timeStart,
+                        timeEnd,
+                        zs}, callback, asyncState);
+        }
+        
+        public string EndlightproofSmokeData(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((string)(results[0]));
+        }
+        
+        public void lightproofSmokeDataAsync(string businessId, string registCode, double smokeValue1, double smokeValue2, double smokeValue3, double tempreture, double humidity, double airPressure, string timeStart, string timeEnd, int zs) {
+            this.lightproofSmokeDataAsync(businessId, registCode, smokeValue1, smokeValue2, smokeValue3, tempreture, humidity, airPressure, timeStart, timeEnd, zs, null);
+        }
+        
+        public void lightproofSmokeDataAsync(string businessId, string registCode, double smokeValue1, double smokeValue2, double smokeValue3, double tempreture, double humidity, double airPressure, string timeStart, string timeEnd, int zs, object userState) {
+            if ((this.lightproofSmokeDataOperationCompleted == null)) {
+                this.lightproofSmokeDataOperationCompleted = new System.Threading.SendOrPostCallback(this.OnlightproofSmokeDataOperationCompleted);
+            }
+            this.InvokeAsync("lightproofSmokeData", new object[] {
+                        businessId,
+                        registCode,
+                        smokeValue1,
+                        smokeValue2,
+                        smokeValue3,
+                        tempreture,
+                        humidity,
+                        airPressure,
+                        timeStart,
+                        timeEnd,
+                        zs}, this.lightproofSmokeDataOperationCompleted, userState);
+        }
+        
+        private void OnlightproofSmokeDataOperationCompleted(object arg) {
+            if ((this.lightproofSmokeDataCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.lightproofSmokeDataCompleted(this, new lightproofSmokeDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://iface.server.webservice.grkj.com/", ResponseNamespace="http://iface.server.webservice.grkj.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string cgjLSPSelfcheck([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string registCode, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double AvitualTime, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double ArealTime, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double BvitualTime, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double BrealTime, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double CvitualTime, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double CrealTime, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double DvitualTime, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double DrealTime, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double ALSpower, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double BLSpower, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double CLSpower, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double DLSpower, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string checkResult, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string checkTimeStart, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string checkTimeEnd, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string remark) {
+            object[] results = this.Invoke("cgjLSPSelfcheck", new object[] {
+                        registCode,
+                        AvitualTime,
+                        ArealTime,
+                        BvitualTime,
+                        BrealTime,
+                        CvitualTime,
+                        CrealTime,
+                        DvitualTime,
+                        DrealTime,
+                        ALSpower,
+                        BLSpower,
+                        CLSpower,
+                        DLSpower,
+                        checkResult,
+                        checkTimeStart,
+                        checkTimeEnd,
+                        remark});
+            return ((string)(results[0]));
+        }
+        
+        public System.IAsyncResult BegincgjLSPSelfcheck(string registCode, double AvitualTime, double ArealTime, double BvitualTime, double BrealTime, double CvitualTime, double CrealTime, double DvitualTime, double DrealTime, double ALSpower, double BLSpower, double CLSpower, double DLSpower, string checkResult, string checkTimeStart, string checkTimeEnd, string remark, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("cgjLSPSelfcheck", new object[] {
+                        registCode,
+                        AvitualTime,
+                        ArealTime,
+                        BvitualTime,
+                        BrealTime,
+                        CvitualTime,
+                        CrealTime,
+                        DvitualTime,
+                        DrealTime,
+                        ALSpower,
+                        BLSpower,
+                        CLSpower,
+                        DLSpower,
+                        checkResult,
+                        checkTimeStart,
+                        checkTimeEnd,
+                        remark}, callback, asyncState);
+        }
+        
+        public string EndcgjLSPSelfcheck(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((string)(results[0]));
+        }
+        
+        public void cgjLSPSelfcheckAsync(string registCode, double AvitualTime, double ArealTime, double BvitualTime, double BrealTime, double CvitualTime, double CrealTime, double DvitualTime, double DrealTime, double ALSpower, double BLSpower, double CLSpower, double DLSpower, string checkResult, string checkTimeStart, string checkTimeEnd, string remark) {
+            this.cgjLSPSelfcheckAsync(registCode, AvitualTime, ArealTime, BvitualTime, BrealTime, CvitualTime, CrealTime, DvitualTime, DrealTime, ALSpower, BLSpower, CLSpower, DLSpower, checkResult, checkTimeStart, checkTimeEnd, remark, null);
+        }
+        
+        public void cgjLSPSelfcheckAsync(string registCode, double AvitualTime, double ArealTime, double BvitualTime, double BrealTime, double CvitualTime, double CrealTime, double DvitualTime, double DrealTime, double ALSpower, double BLSpower, double CLSpower, double DLSpower, string checkResult, string checkTimeStart, string checkTimeEnd, string remark, object userState) {
+            if ((this.cgjLSPSelfcheckOperationCompleted == null)) {
+                this.cgjLSPSelfcheckOperationCompleted = new System.Threading.SendOrPostCallback(this.OncgjLSPSelfcheckOperationCompleted);
+            }
+            this.InvokeAsync("cgjLSPSelfcheck", new object[] {
+                        registCode,
+                        AvitualTime,
+                        ArealTime,
+                        BvitualTime,
+                        BrealTime,
+                        CvitualTime,
+                        CrealTime,
+                        DvitualTime,
+                        DrealTime,
+                        ALSpower,
+                        BLSpower,
+                        CLSpower,
+                        DLSpower,
+                        checkResult,
+                        checkTimeStart,
+                        checkTimeEnd,
+                        remark}, this.cgjLSPSelfcheckOperationCompleted, userState);
+        }
+        
+        private void OncgjLSPSelfcheckOperationCompleted(object arg) {
+            if ((this.cgjLSPSelfcheckCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.cgjLSPSelfcheckCompleted(this, new cgjLSPSelfcheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://iface.server.webservice.grkj.com/", ResponseNamespace="http://iface.server.webservice.grkj.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string getSatate([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string registCode) {
+            object[] results = this.Invoke("getSatate", new object[] {
+                        registCode});
+            return ((string)(results[0]));
+        }
+        
+        public System.IAsyncResult BegingetSatate(string registCode, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("getSatate", new object[] {
+                        registCode}, callback, asyncState);
+        }
+        
+        public string EndgetSatate(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((string)(results[0]));
+        }
+        
+        public void getSatateAsync(string registCode) {
+            this.getSatateAsync(registCode, null);
+        }
+        
+        public void getSatateAsync(string registCode, object userState) {
+            if ((this.getSatateOperationCompleted == null)) {
+                this.getSatateOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetSatateOperationCompleted);
+            }
+            this.InvokeAsync("getSatate", new object[] {
+                        registCode}, this.getSatateOperationCompleted, userState);
+        }
+        
+        private void OngetSatateOperationCompleted(object arg) {
+            if ((this.getSatateCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getSatateCompleted(this, new getSatateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://iface.server.webservice.grkj.com/", ResponseNamespace="http://iface.server.webservice.grkj.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string getCheckResult([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string registCode, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string businessId) {
+            object[] results = this.Invoke("getCheckResult", new object[] {
+                        registCode,
+                        businessId});
+            return ((string)(results[0]));
+        }
+        
+        public System.IAsyncResult BegingetCheckResult(string registCode, string businessId, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("getCheckResult", new object[] {
+                        registCode,
+                        businessId}, callback, asyncState);
+        }
+        
+        public string EndgetCheckResult(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((string)(results[0]));
+        }
+        
+        public void getCheckResultAsync(string registCode, string businessId) {
+            this.getCheckResultAsync(registCode, businessId, null);
+        }
+        
+        public void getCheckResultAsync(string registCode, string businessId, object userState) {
+            if ((this.getCheckResultOperationCompleted == null)) {
+                this.getCheckResultOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetCheckResultOperationCompleted);
+            }
+            this.InvokeAsync("getCheckResult", new object[] {
+                        registCode,
+                        businessId}, this.getCheckResultOperationCompleted, userState);
+        }
+        
+        private void OngetCheckResultOperationCompleted(object arg) {
+            if ((this.getCheckResultCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getCheckResultCompleted(this, new getCheckResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://iface.server.webservice.grkj.com/", ResponseNamespace="http://iface.server.webservice.grkj.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string getAsmLimit([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string registCode, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string businessId) {
+            object[] results = this.Invoke("getAsmLimit", new object[] {
+                        registCode,
+                        businessId});
+            return ((string)(results[0]));
+        }
+        
+        public System.IAsyncResult BegingetAsmLimit(string registCode, string businessId, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("getAsmLimit", new object[] {
+                        registCode,
+                        businessId}, callback, asyncState);
+        }
+        
+        public string EndgetAsmLimit(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((string)(results[0]));
+        }
+        
+        public void getAsmLimitAsync(string registCode, string businessId) {
+            this.getAsmLimitAsync(registCode, businessId, null);
+        }
+        
+        public void getAsmLimitAsync(string registCode, string businessId, object userState) {
+            if ((this.getAsmLimitOperationCompleted == null)) {
+                this.getAsmLimitOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetAsmLimitOperationCompleted);
+            }
+            this.InvokeAsync("getAsmLimit", new object[] {
+                        registCode,
+                        businessId}, this.getAsmLimitOperationCompleted, userState);
+        }
+        
+        private void OngetAsmLimitOperationCompleted(object arg) {
+            if ((this.getAsmLimitCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getAsmLimitCompleted(this, new getAsmLimitCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://iface.server.webservice.grkj.com/", ResponseNamespace="http://iface.server.webservice.grkj.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string obdResult([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string businessId, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string registCode, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string result, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string checktime, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string obdgzzsq, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string objgztx, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string objgztxyy, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string objgzzsdsfbj, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string gzdm, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string gzxx, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string jxztsfwc, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string jxztwwcyy, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string qtxsgl, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string calidfdjkzdy, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string calidhclkddy, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string calidqtkzdy, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string cvnfdjkzdy, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string cvnhclkddy, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string cvnqtkzdy) {
+            object[] results = this.Invoke("obdResult", new object[] {
+                        businessId,
+                        registCode,
+                        result,
+                        checktime,
+                        obdgzzsq,
+                        objgztx,
+                        objgztxyy,
+                        objgzzsdsfbj,
+                        gzdm,
+                        gzxx,
+                        jxztsfwc,
+                        jxztwwcyy,
+                        qtxsgl,
+                        calidfdjkzdy,
+                        calidhclkddy,
+                        calidqtkzdy,
+                        cvnfdjkzdy,
+                        cvnhclkddy,
+                        cvnqtkzdy});
+            return ((string)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginobdResult(string businessId, string registCode, string result, string checktime, string obdgzzsq, string objgztx, string objgztxyy, string objgzzsdsfbj, string gzdm, string gzxx, string jxztsfwc, string jxztwwcyy, string qtxsgl, string calidfdjkzdy, string calidhclkddy, string calidqtkzdy, string cvnfdjkzdy, string cvnhclkddy, string cvnqtkzdy, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("obdResult", new object[] {
+                        businessId,
+                        registCode,
+                        result,
+                        checktime,
+                        obdgzzsq,
+                        objgztx,
+                        objgztxyy,
+                        objgzzsdsfbj,
+                        gzdm,
+                        gzxx,
+                        jxztsfwc,
+                        jxztwwcyy,
+                        qtxsgl,
+                        calidfdjkzdy,
+                        calidhclkddy,
+                        calidqtkzdy,
+                        cvnfdjkzdy,
+                        cvnhclkddy,
+                        cvnqtkzdy}, callback, asyncState);
+        }
+        
+        public string EndobdResult(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((string)(results[0]));
+        }
+        
+        public void obdResultAsync(string businessId, string registCode, string result, string checktime, string obdgzzsq, string objgztx, string objgztxyy, string objgzzsdsfbj, string gzdm, string gzxx, string jxztsfwc, string jxztwwcyy, string qtxsgl, string calidfdjkzdy, string calidhclkddy, string calidqtkzdy, string cvnfdjkzdy, string cvnhclkddy, string cvnqtkzdy) {
+            this.obdResultAsync(businessId, registCode, result, checktime, obdgzzsq, objgztx, objgztxyy, objgzzsdsfbj, gzdm, gzxx, jxztsfwc, jxztwwcyy, qtxsgl, calidfdjkzdy, calidhclkddy, calidqtkzdy, cvnfdjkzdy, cvnhclkddy, cvnqtkzdy, null);
+        }
+        
+        public void obdResultAsync(string businessId, string registCode, string result, string checktime, string obdgzzsq, string objgztx, string objgztxyy, string objgzzsdsfbj, string gzdm, string gzxx, string jxztsfwc, string jxztwwcyy, string qtxsgl, string calidfdjkzdy, string calidhclkddy, string calidqtkzdy, string cvnfdjkzdy, string cvnhclkddy, string cvnqtkzdy, object userState) {
+            if ((this.obdResultOperationCompleted == null)) {
+                this.obdResultOperationCompleted = new System.Threading.SendOrPostCallback(this.OnobdResultOperationCompleted);
+            }
+            this.InvokeAsync("obdResult", new object[] {
+                        businessId,
+                        registCode,
+                        result,
+                        checktime,
+                        obdgzzsq,
+                        objgztx,
+                        objgztxyy,
+                        objgzzsdsfbj,
+                        gzdm,
+                        gzxx,
+                        jxztsfwc,
+                        jxztwwcyy,
+                        qtxsgl,
+                        calidfdjkzdy,
+                        calidhclkddy,
+                        calidqtkzdy,
+                        cvnfdjkzdy,
+                        cvnhclkddy,
+                        cvnqtkzdy}, this.obdResultOperationCompleted, userState);
+        }
+        
+        private void OnobdResultOperationCompleted(object arg) {
+            if ((this.obdResultCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.obdResultCompleted(this, new obdResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://iface.server.webservice.grkj.com/", ResponseNamespace="http://iface.server.webservice.grkj.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string lightproofSmokeLog([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string businessId, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string registCode, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string logTime, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string type, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int inspectNum, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double smokeValue, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int zs) {
+            object[] results = this.Invoke("lightproofSmokeLog", new object[] {
+                        businessId,
+                        registCode,
+                        logTime,
+                        type,
+                        inspectNum,
+                        smokeValue,
+                        zs});
+            return ((string)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginlightproofSmokeLog(string businessId, string registCode, string logTime, string type, int inspectNum, double smokeValue, int zs, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("lightproofSmokeLog", new object[] {
+                        businessId,
+                        registCode,
+                        logTime,
+                        type,
+                        inspectNum,
+                        smokeValue,
+                        zs}, callback, asyncState);
+        }
+        
+        public string EndlightproofSmokeLog(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((string)(results[0]));
+        }
+        
+        public void lightproofSmokeLogAsync(string businessId, string registCode, string logTime, string type, int inspectNum, double smokeValue, int zs) {
+            this.lightproofSmokeLogAsync(businessId, registCode, logTime, type, inspectNum, smokeValue, zs, null);
+        }
+        
+        public void lightproofSmokeLogAsync(string businessId, string registCode, string logTime, string type, int inspectNum, double smokeValue, int zs, object userState) {
+            if ((this.lightproofSmokeLogOperationCompleted == null)) {
+                this.lightproofSmokeLogOperationCompleted = new System.Threading.SendOrPostCallback(this.OnlightproofSmokeLogOperationCompleted);
+            }
+            this.InvokeAsync("lightproofSmokeLog", new object[] {
+                        businessId,
+                        registCode,
+                        logTime,
+                        type,
+                        inspectNum,
+                        smokeValue,
+                        zs}, this.lightproofSmokeLogOperationCompleted, userState);
+        }
+        
+        private void OnlightproofSmokeLogOperationCompleted(object arg) {
+            if ((this.lightproofSmokeLogCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.lightproofSmokeLogCompleted(this, new lightproofSmokeLogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://iface.server.webservice.grkj.com/", ResponseNamespace="http://iface.server.webservice.grkj.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string sendMessage([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string businessId, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string registCode, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string code, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string message) {
+            object[] results = this.Invoke("sendMessage", new object[] {
+                        businessId,
+                        registCode,
+                        code,
+                        message});
+            return ((string)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginsendMessage(string businessId, string registCode, string code, string message, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("sendMessage", new object[] {
+                        businessId,
+                        registCode,
+                        code,
+                        message}, callback, asyncState);
+        }
+        
+        public string EndsendMessage(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((string)(results[0]));
+        }
+        
+        public void sendMessageAsync(string businessId, string registCode, string code, string message) {
+            this.sendMessageAsync(businessId, registCode, code, message, null);
+        }
+        
+        public void sendMessageAsync(string businessId, string registCode, string code, string message, object userState) {
+            if ((this.sendMessageOperationCompleted == null)) {
+                this.sendMessageOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsendMessageOperationCompleted);
+            }
+            this.InvokeAsync("sendMessage", new object[] {
+                        businessId,
+                        registCode,
+                        code,
+                        message}, this.sendMessageOperationCompleted, userState);
+        }
+        
+        private void OnsendMessageOperationCompleted(object arg) {
+            if ((this.sendMessageCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.sendMessageCompleted(this, new sendMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://iface.server.webservice.grkj.com/", ResponseNamespace="http://iface.server.webservice.grkj.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string cgjPLHPSelfcheck([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string registCode, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string speedQJ1, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double nameSpeed1, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double PLHP1, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string speedQJ2, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double nameSpeed2, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double PLHP2, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string speedQJ3, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double nameSpeed3, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double PLHP3, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string speedQJ4, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double nameSpeed4, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double PLHP4, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double maxSpeed, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string checkResult, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string checkTimeStart, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string checkTimeEnd, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string remark) {
+            object[] results = this.Invoke("cgjPLHPSelfcheck", new object[] {
+                        registCode,
+                        speedQJ1,
+                        nameSpeed1,
+                        PLHP1,
+                        speedQJ2,
+                        nameSpeed2,
+                        PLHP2,
+                        speedQJ3,
+                        nameSpeed3,
+                        PLHP3,
+                        speedQJ4,
+                        nameSpeed4,
+                        PLHP4,
+                        maxSpeed,
+                        checkResult,
+                        checkTimeStart,
+                        checkTimeEnd,
+                        remark});
+            return ((string)(results[0]));
+        }
+        
+        public System.IAsyncResult BegincgjPLHPSelfcheck(string registCode, string speedQJ1, double nameSpeed1, double PLHP1, string speedQJ2, double nameSpeed2, double PLHP2, string speedQJ3, double nameSpeed3, double PLHP3, string speedQJ4, double nameSpeed4, double PLHP4, double maxSpeed, string checkResult, string checkTimeStart, string checkTimeEnd, string remark, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("cgjPLHPSelfcheck", new object[] {
+                        registCode,
+                        speedQJ1,
+                        nameSpeed1,
+                        PLHP1,
+                        speedQJ2,
+                        nameSpeed2,
+                        PLHP2,
+                        speedQJ3,
+                        nameSpeed3,
+                        PLHP3,
+                        speedQJ4,
+                        nameSpeed4,
+                        PLHP4,
+                        maxSpeed,
+                        checkResult,
+                        checkTimeStart,
+                        checkTimeEnd,
+                        remark}, callback, asyncState);
+        }
+        
+        public string EndcgjPLHPSelfcheck(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((string)(results[0]));
+        }
+        
+        public void cgjPLHPSelfcheckAsync(string registCode, string speedQJ1, double nameSpeed1, double PLHP1, string speedQJ2, double nameSpeed2, double PLHP2, string speedQJ3, double nameSpeed3, double PLHP3, string speedQJ4, double nameSpeed4, double PLHP4, double maxSpeed, string checkResult, string checkTimeStart, string checkTimeEnd, string remark) {
+            this.cgjPLHPSelfcheckAsync(registCode, speedQJ1, nameSpeed1, PLHP1, speedQJ2, nameSpeed2, PLHP2, speedQJ3, nameSpeed3, PLHP3, speedQJ4, nameSpeed4, PLHP4, maxSpeed, checkResult, checkTimeStart, checkTimeEnd, remark, null);
+        }
+        
+        public void cgjPLHPSelfcheckAsync(string registCode, string speedQJ1, double nameSpeed1, double PLHP1, string speedQJ2, double nameSpeed2, double PLHP2, string speedQJ3, double nameSpeed3, double PLHP3, string speedQJ4, double nameSpeed4, double PLHP4, double maxSpeed, string checkResult, string checkTimeStart, string checkTimeEnd, string remark, object userState) {
+            if ((this.cgjPLHPSelfcheckOperationCompleted == null)) {
+                this.cgjPLHPSelfcheckOperationCompleted = new System.Threading.SendOrPostCallback(this.OncgjPLHPSelfcheckOperationCompleted);
+            }
+            this.InvokeAsync("cgjPLHPSelfcheck", new object[] {
+                        registCode,
+                        speedQJ1,
+                        nameSpeed1,
+                        PLHP1,
+                        speedQJ2,
+                        nameSpeed2,
+                        PLHP2,
+                        speedQJ3,
+                        nameSpeed3,
+                        PLHP3,
+                        speedQJ4,
+                        nameSpeed4,
+                        PLHP4,
+                        maxSpeed,
+                        checkResult,
+                        checkTimeStart,
+                        checkTimeEnd,
+                        remark}, this.cgjPLHPSelfcheckOperationCompleted, userState);
+        }
+        
+        private void OncgjPLHPSelfcheckOperationCompleted(object arg) {
+            if ((this.cgjPLHPSelfcheckCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.cgjPLHPSelfcheckCompleted(this, new cgjPLHPSelfcheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://iface.server.webservice.grkj.com/", ResponseNamespace="http://iface.server.webservice.grkj.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string doubleIdleLog([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string businessId, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string registCode, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int inspectNum, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double flowHC, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double flowCO, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double flowCO2, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double analyserO2, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double oilTemperature, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string rotateSpeed, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double lambdaValue) {
+            object[] results = this.Invoke("doubleIdleLog", new object[] {
+                        businessId,
+                        registCode,
+                        inspectNum,
+                        flowHC,
+                        flowCO,
+                        flowCO2,
+                        analyserO2,
+                        oilTemperature,
+                        rotateSpeed,
+                        lambdaValue});
+            return ((string)(results[0]));
+        }
+        
+        public System.IAsyncResult BegindoubleIdleLog(string businessId, string registCode, int inspectNum, double flowHC, double flowCO, double flowCO2, double analyserO2, double oilTemperature, string rotateSpeed, double lambdaValue, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("doubleIdleLog", new object[] {
+                        businessId,
+                        registCode,
+                        inspectNum,
+                        flowHC,
+                        flowCO,
+                        flowCO2,
+                        analyserO2,
+                        oilTemperature,
+                        rotateSpeed,
+                        lambdaValue}, callback, asyncState);
+        }
+        
+        public string EnddoubleIdleLog(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((string)(results[0]));
+        }
+        
+        public void doubleIdleLogAsync(string businessId, string registCode, int inspectNum, double flowHC, double flowCO, double flowCO2, double analyserO2, double oilTemperature, string rotateSpeed, double lambdaValue) {
+            this.doubleIdleLogAsync(businessId, registCode, inspectNum, flowHC, flowCO, flowCO2, analyserO2, oilTemperature, rotateSpeed, lambdaValue, null);
+        }
+        
+        public void doubleIdleLogAsync(string businessId, string registCode, int inspectNum, double flowHC, double flowCO, double flowCO2, double analyserO2, double oilTemperature, string rotateSpeed, double lambdaValue, object userState) {
+            if ((this.doubleIdleLogOperationCompleted == null)) {
+                this.doubleIdleLogOperationCompleted = new System.Threading.SendOrPostCallback(this.OndoubleIdleLogOperationCompleted);
+            }
+            this.InvokeAsync("doubleIdleLog", new object[] {
+                        businessId,
+                        registCode,
+                        inspectNum,
+                        flowHC,
+                        flowCO,
+                        flowCO2,
+                        analyserO2,
+                        oilTemperature,
+                        rotateSpeed,
+                        lambdaValue}, this.doubleIdleLogOperationCompleted, userState);
+        }
+        
+        private void OndoubleIdleLogOperationCompleted(object arg) {
+            if ((this.doubleIdleLogCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.doubleIdleLogCompleted(this, new doubleIdleLogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://iface.server.webservice.grkj.com/", ResponseNamespace="http://iface.server.webservice.grkj.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string loadDownLog([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string businessId, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string registCode, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int inspectNum, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double calVelMaxHp, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double actVelMaxHp, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double powerPerSec, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double speedPerSec, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double actMaxPower, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double rotateSpeed, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double envirTemperature, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double envirAirPressure, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double envirHumidity, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double powerCorrect, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double corMaxPower, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double smokeK100, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double smokeK90, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double smokeK80, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double speedK100, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double speedK90, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double speedK80, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double NO80, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double NO280, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double CO280, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double NOX80, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string logTime, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string type, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double cs, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double nl, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double dpcgjfz, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double lightvalue) {
+            object[] results = this.Invoke("loadDownLog", new object[] {
+                        businessId,
+                        registCode,
+                        inspectNum,
+                        calVelMaxHp,
+                        actVelMaxHp,
+                        powerPerSec,
+                        speedPerSec,
+                        actMaxPower,
+                        rotateSpeed,
+                        envirTemperature,
+                        envirAirPressure,
+                        envirHumidity,
+                        powerCorrect,
+                        corMaxPower,
+                        smokeK100,
+                        smokeK90,
+                        smokeK80,
+                        speedK100,
+                        speedK90,
+                        speedK80,
+                        NO80,
+                        NO280,
+                        CO280,
+                        NOX80,
+                        logTime,
+                        type,
+                        cs,
+                        nl,
+                        dpcgjfz,
+                        lightvalue});
+            return ((string)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginloadDownLog(string businessId, string registCode, int inspectNum, double calVelMaxHp, double actVelMaxHp, double powerPerSec, double speedPerSec, double actMaxPower, double rotateSpeed, double envirTemperature, double envirAirPressure, double envirHumidity, double powerCorrect, double corMaxPower, double smokeK100, double smokeK90, double smokeK80, double speedK100, double speedK90, double speedK80, double NO80, double NO280, double CO280, double NOX80, string logTime, string type, double cs, double nl, double dpcgjfz, double lightvalue, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("loadDownLog", new object[] {
+                        businessId,
+                        registCode,
+                        inspectNum,
+                        calVelMaxHp,
+                        actVelMaxHp,
+                        powerPerSec,
+                        speedPerSec,
+                        actMaxPower,
+                        rotateSpeed,
+                        envirTemperature,
+                        envirAirPressure,
+                        envirHumidity,
+                        powerCorrect,
+                        corMaxPower,
+                        smokeK100,
+                        smokeK90,
+                        smokeK80,
+                        speedK100,
+                        speedK90,
+                        speedK80,
+                        NO80,
+                        NO280,
+                        CO280,
+                        NOX80,
+                        logTime,
+                        type,
+                        cs,
+                        nl,
+                        dpcgjfz,
+                        lightvalue}, callback, asyncState);
+        }
+        
+        public string EndloadDownLog(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((string)(results[0]));
+        }
+        
+        public void loadDownLogAsync(string businessId, string registCode, int inspectNum, double calVelMaxHp, double actVelMaxHp, double powerPerSec, double speedPerSec, double actMaxPower, double rotateSpeed, double envirTemperature, double envirAirPressure, double envirHumidity, double powerCorrect, double corMaxPower, double smokeK100, double smokeK90, double smokeK80, double speedK100, double speedK90, double speedK80, double NO80, double NO280, double CO280, double NOX80, string logTime, string type, double cs, double nl, double dpcgjfz, double lightvalue) {
+            this.loadDownLogAsync(businessId, registCode, inspectNum, calVelMaxHp, actVelMaxHp, powerPerSec, speedPerSec, actMaxPower, rotateSpeed, envirTemperature, envirAirPressure, envirHumidity, powerCorrect, corMaxPower, smokeK100, smokeK90, smokeK80, speedK100, speedK90, speedK80, NO80, NO280, CO280, NOX80, logTime, type, cs, nl, dpcgjfz, lightvalue, null);
+        }
+        
+        public void loadDownLogAsync(string businessId, string registCode, int inspectNum, double calVelMaxHp, double actVelMaxHp, double powerPerSec, double speedPerSec, double actMaxPower, double rotateSpeed, double envirTemperature, double envirAirPressure, double envirHumidity, double powerCorrect, double corMaxPower, double smokeK100, double smokeK90, double smokeK80, double speedK100, double speedK90, double speedK80, double NO80, double NO280, double CO280, double NOX80, string logTime, string type, double cs, double nl, double dpcgjfz, double lightvalue, object userState) {
+            if ((this.loadDownLogOperationCompleted == null)) {
+                this.loadDownLogOperationCompleted = new System.Threading.SendOrPostCallback(this.OnloadDownLogOperationCompleted);
+            }
+            this.InvokeAsync("loadDownLog", new object[] {
+                        businessId,
+                        registCode,
+                        inspectNum,
+                        calVelMaxHp,
+                        actVelMaxHp,
+                        powerPerSec,
+                        speedPerSec,
+                        actMaxPower,
+                        rotateSpeed,
+                        envirTemperature,
+                        envirAirPressure,
+                        envirHumidity,
+                        powerCorrect,
+                        corMaxPower,
+                        smokeK100,
+                        smokeK90,
+                        smokeK80,
+                        speedK100,
+                        speedK90,
+                        speedK80,
+                        NO80,
+                        NO280,
+                        CO280,
+                        NOX80,
+                        logTime,
+                        type,
+                        cs,
+                        nl,
+                        dpcgjfz,
+                        lightvalue}, this.loadDownLogOperationCompleted, userState);
+        }
+        
+        private void OnloadDownLogOperationCompleted(object arg) {
+            if ((this.loadDownLogCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.loadDownLogCompleted(this, new loadDownLogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://iface.server.webservice.grkj.com/", ResponseNamespace="http://iface.server.webservice.grkj.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string doubleIdleData([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string businessId, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string registCode, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double lrotateSpeed, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double hrotateSpeed, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double coLowValue, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double hcLowValue, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double coHighValue, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double hcHighValue, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double lambdaValue, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double tempreture, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double humidity, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double airPressure, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string timeStart, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string timeEnd) {
+            object[] results = this.Invoke("doubleIdleData", new object[] {
+                        businessId,
+                        registCode,
+                        lrotateSpeed,
+                        hrotateSpeed,
+                        coLowValue,
+                        hcLowValue,
+                        coHighValue,
+                        hcHighValue,
+                        lambdaValue,
+                        tempreture,
+                        humidity,
+                        airPressure,
+                        timeStart,
+                        timeEnd});
+            return ((string)(results[0]));
+        }
+        
+        public System.IAsyncResult BegindoubleIdleData(string businessId, string registCode, double lrotateSpeed, double hrotateSpeed, double coLowValue, double hcLowValue, double coHighValue, double hcHighValue, double lambdaValue, double tempreture, double humidity, double airPressure, string timeStart, string timeEnd, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("doubleIdleData", new object[] {
+                        businessId,
+                        registCode,
+                        lrotateSpeed,
+                        hrotateSpeed,
+                        coLowValue,
+                        hcLowValue,
+                        coHighValue,
+                        hcHighValue,
+                        lambdaValue,
+                        tempreture,
+                        humidity,
+                        airPressure,
+                        timeStart,
+                        timeEnd}, callback, asyncState);
+        }
+        
+        public string EnddoubleIdleData(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((string)(results[0]));
+        }
+        
+        public void doubleIdleDataAsync(string businessId, string registCode, double lrotateSpeed, double hrotateSpeed, double coLowValue, double hcLowValue, double coHighValue, double hcHighValue, double lambdaValue, double tempreture, double humidity, double airPressure, string timeStart, string timeEnd) {
+            this.doubleIdleDataAsync(businessId, registCode, lrotateSpeed, hrotateSpeed, coLowValue, hcLowValue, coHighValue, hcHighValue, lambdaValue, tempreture, humidity, airPressure, timeStart, timeEnd, null);
+        }
+        
+        public void doubleIdleDataAsync(string businessId, string registCode, double lrotateSpeed, double hrotateSpeed, double coLowValue, double hcLowValue, double coHighValue, double hcHighValue, double lambdaValue, double tempreture, double humidity, double airPressure, string timeStart, string timeEnd, object userState) {
+            if ((this.doubleIdleDataOperationCompleted == null)) {
+                this.doubleIdleDataOperationCompleted = new System.Threading.SendOrPostCallback(this.OndoubleIdleDataOperationCompleted);
+            }
+            this.InvokeAsync("doubleIdleData", new object[] {
+                        businessId,
+                        registCode,
+                        lrotateSpeed,
+                        hrotateSpeed,
+                        coLowValue,
+                        hcLowValue,
+                        coHighValue,
+                        hcHighValue,
+                        lambdaValue,
+                        tempreture,
+                        humidity,
+                        airPressure,
+                        timeStart,
+                        timeEnd}, this.doubleIdleDataOperationCompleted, userState);
+        }
+        
+        private void OndoubleIdleDataOperationCompleted(object arg) {
+            if ((this.doubleIdleDataCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.doubleIdleDataCompleted(this, new doubleIdleDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://iface.server.webservice.grkj.com/", ResponseNamespace="http://iface.server.webservice.grkj.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string lljSelfcheck([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string registCode, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double avgFlow, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double O2Avg, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string checkResult, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string checkTimeStart, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string checkTimeEnd, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string remark) {
+            object[] results = this.Invoke("lljSelfcheck", new object[] {
+                        registCode,
+                        avgFlow,
+                        O2Avg,
+                        checkResult,
+                        checkTimeStart,
+                        checkTimeEnd,
+                        remark});
+            return ((string)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginlljSelfcheck(string registCode, double avgFlow, double O2Avg, string checkResult, string checkTimeStart, string checkTimeEnd, string remark, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("lljSelfcheck", new object[] {
+                        registCode,
+                        avgFlow,
+                        O2Avg,
+                        checkResult,
+                        checkTimeStart,
+                        checkTimeEnd,
+                        remark}, callback, asyncState);
+        }
+        
+        public string EndlljSelfcheck(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((string)(results[0]));
+        }
+        
+        public void lljSelfcheckAsync(string registCode, double avgFlow, double O2Avg, string checkResult, string checkTimeStart, string checkTimeEnd, string remark) {
+            this.lljSelfcheckAsync(registCode, avgFlow, O2Avg, checkResult, checkTimeStart, checkTimeEnd, remark, null);
+        }
+        
+        public void lljSelfcheckAsync(string registCode, double avgFlow, double O2Avg, string checkResult, string checkTimeStart, string checkTimeEnd, string remark, object userState) {
+            if ((this.lljSelfcheckOperationCompleted == null)) {
+                this.lljSelfcheckOperationCompleted = new System.Threading.SendOrPostCallback(this.OnlljSelfcheckOperationCompleted);
+            }
+            this.InvokeAsync("lljSelfcheck", new object[] {
+                        registCode,
+                        avgFlow,
+                        O2Avg,
+                        checkResult,
+                        checkTimeStart,
+                        checkTimeEnd,
+                        remark}, this.lljSelfcheckOperationCompleted, userState);
+        }
+        
+        private void OnlljSelfcheckOperationCompleted(object arg) {
+            if ((this.lljSelfcheckCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.lljSelfcheckCompleted(this, new lljSelfcheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://iface.server.webservice.grkj.com/", ResponseNamespace="http://iface.server.webservice.grkj.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string vasmData([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string businessId, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string registCode, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double hc5025, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double co5025, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double no5025, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double fdjzs5025, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double fdjyw5025, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double hc2540, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double co2540, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double no2540, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double fdjzs2540, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double fdjyw2540, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double tempreture, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double humidity, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double airPressure, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string timeStart, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string timeEnd, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double lambdaValue) {
+            object[] results = this.Invoke("vasmData", new object[] {
+                        businessId,
+                        registCode,
+                        hc5025,
+                        co5025,
+                        no5025,
+                        fdjzs5025,
+                        fdjyw5025,
+                        hc2540,
+                        co2540,
+                        no2540,
+                        fdjzs2540,
+                        fdjyw2540,
+                        tempreture,
+                        humidity,
+                        airPressure,
+                        timeStart,
+                        timeEnd,
+                        lambdaValue});
+            return ((string)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginvasmData(string businessId, string registCode, double hc5025, double co5025, double no5025, double fdjzs5025, double fdjyw5025, double hc2540, double co2540, double no2540, double fdjzs2540, double fdjyw2540, double tempreture, double humidity, double airPressure, string timeStart, string timeEnd, double lambdaValue, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("vasmData", new object[] {
+                        businessId,
+                        registCode,
+                        hc5025,
+                        co5025,
+                        no5025,
+                        fdjzs5025,
+                        fdjyw5025,
+                        hc2540,
+                        co2540,
+                        no2540,
+                        fdjzs2540,
+                        fdjyw2540,
+                        tempreture,
+                        humidity,
+                        airPressure,
+                        timeStart,
+                        timeEnd,
+                        lambdaValue}, callback, asyncState);
+        }
+        
+        public string EndvasmData(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((string)(results[0]));
+        }
+        
+        public void vasmDataAsync(string businessId, string registCode, double hc5025, double co5025, double no5025, double fdjzs5025, double fdjyw5025, double hc2540, double co2540, double no2540, double fdjzs2540, double fdjyw2540, double tempreture, double humidity, double airPressure, string timeStart, string timeEnd, double lambdaValue) {
+            this.vasmDataAsync(businessId, registCode, hc5025, co5025, no5025, fdjzs5025, fdjyw5025, hc2540, co2540, no2540, fdjzs2540, fdjyw2540, tempreture, humidity, airPressure, timeStart, timeEnd, lambdaValue, null);
+        }
+        
+        public void vasmDataAsync(string businessId, string registCode, double hc5025, double co5025, double no5025, double fdjzs5025, double fdjyw5025, double hc2540, double co2540, double no2540, double fdjzs2540, double fdjyw2540, double tempreture, double humidity, double airPressure, string timeStart, string timeEnd, double lambdaValue, object userState) {
+            if ((this.vasmDataOperationCompleted == null)) {
+                this.vasmDataOperationCompleted = new System.Threading.SendOrPostCallback(this.OnvasmDataOperationCompleted);
+            }
+            this.InvokeAsync("vasmData", new object[] {
+                        businessId,
+                        registCode,
+                        hc5025,
+                        co5025,
+                        no5025,
+                        fdjzs5025,
+                        fdjyw5025,
+                        hc2540,
+                        co2540,
+                        no2540,
+                        fdjzs2540,
+                        fdjyw2540,
+                        tempreture,
+                        humidity,
+                        airPressure,
+                        timeStart,
+                        timeEnd,
+                        lambdaValue}, this.vasmDataOperationCompleted, userState);
+        }
+        
+        private void OnvasmDataOperationCompleted(object arg) {
+            if ((this.vasmDataCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.vasmDataCompleted(this, new vasmDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://iface.server.webservice.grkj.com/", ResponseNamespace="http://iface.server.webservice.grkj.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string softVersion([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string registCode, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string version) {
+            object[] results = this.Invoke("softVersion", new object[] {
+                        registCode,
+                        version});
+            return ((string)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginsoftVersion(string registCode, string version, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("softVersion", new object[] {
+                        registCode,
+                        version}, callback, asyncState);
+        }
+        
+        public string EndsoftVersion(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((string)(results[0]));
+        }
+        
+        public void softVersionAsync(string registCode, string version) {
+            this.softVersionAsync(registCode, version, null);
+        }
+        
+        public void softVersionAsync(string registCode, string version, object userState) {
+            if ((this.softVersionOperationCompleted == null)) {
+                this.softVersionOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsoftVersionOperationCompleted);
+            }
+            this.InvokeAsync("softVersion", new object[] {
+                        registCode,
+                        version}, this.softVersionOperationCompleted, userState);
+        }
+        
+        private void OnsoftVersionOperationCompleted(object arg) {
+            if ((this.softVersionCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.softVersionCompleted(this, new softVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://iface.server.webservice.grkj.com/", ResponseNamespace="http://iface.server.webservice.grkj.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string bgAirHC([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string businessId, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string registCode, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double bgCO, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double bgNO, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double bgHC, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double canliuHC, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string lFlowResult, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double o2Avg, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string checkResult, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string checkTimeStart, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string checkTimeEnd, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string remark) {
+            object[] results = this.Invoke("bgAirHC", new object[] {
+                        businessId,
+                        registCode,
+                        bgCO,
+                        bgNO,
+                        bgHC,
+                        canliuHC,
+                        lFlowResult,
+                        o2Avg,
+                        checkResult,
+                        checkTimeStart,
+                        checkTimeEnd,
+                        remark});
+            return ((string)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginbgAirHC(string businessId, string registCode, double bgCO, double bgNO, double bgHC, double canliuHC, string lFlowResult, double o2Avg, string checkResult, string checkTimeStart, string checkTimeEnd, string remark, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("bgAirHC", new object[] {
+                        businessId,
+                        registCode,
+                        bgCO,
+                        bgNO,
+                        bgHC,
+                        canliuHC,
+                        lFlowResult,
+                        o2Avg,
+                        checkResult,
+                        checkTimeStart,
+                        checkTimeEnd,
+                        remark}, callback, asyncState);
+        }
+        
+        public string EndbgAirHC(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((string)(results[0]));
+        }
+        
+        public void bgAirHCAsync(string businessId, string registCode, double bgCO, double bgNO, double bgHC, double canliuHC, string lFlowResult, double o2Avg, string checkResult, string checkTimeStart, string checkTimeEnd, string remark) {
+            this.bgAirHCAsync(businessId, registCode, bgCO, bgNO, bgHC, canliuHC, lFlowResult, o2Avg, checkResult, checkTimeStart, checkTimeEnd, remark, null);
+        }
+        
+        public void bgAirHCAsync(string businessId, string registCode, double bgCO, double bgNO, double bgHC, double canliuHC, string lFlowResult, double o2Avg, string checkResult, string checkTimeStart, string checkTimeEnd, string remark, object userState) {
+            if ((this.bgAirHCOperationCompleted == null)) {
+                this.bgAirHCOperationCompleted = new System.Threading.SendOrPostCallback(this.OnbgAirHCOperationCompleted);
+            }
+            this.InvokeAsync("bgAirHC", new object[] {
+                        businessId,
+                        registCode,
+                        bgCO,
+                        bgNO,
+                        bgHC,
+                        canliuHC,
+                        lFlowResult,
+                        o2Avg,
+                        checkResult,
+                        checkTimeStart,
+                        checkTimeEnd,
+                        remark}, this.bgAirHCOperationCompleted, userState);
+        }
+        
+        private void OnbgAirHCOperationCompleted(object arg) {
+            if ((this.bgAirHCCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.bgAirHCCompleted(this, new bgAirHCCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://iface.server.webservice.grkj.com/", ResponseNamespace="http://iface.server.webservice.grkj.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string obdResultLog([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string registCode, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string businessId, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int jcsxh, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string calidfdjkzdy, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string calidhclkddy, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string calidqtkzdy, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string cvnfdjkzdy, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string cvnhclkddy, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string cvnqtkzdy, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double jqmjdkd, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double fhz, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double lambdaValue, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double ymkd, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double fdjscgl, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double zyyl, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double hyl, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double noxcgqnd, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double Nspsl, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double pqwd, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double Klpjqyc, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double Egrkd, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double rypsyl, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double cs, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double zs, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double jqyl, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string fuelType, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string checkTime, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string remark) {
+            object[] results = this.Invoke("obdResultLog", new object[] {
+                        registCode,
+                        businessId,
+                        jcsxh,
+                        calidfdjkzdy,
+                        calidhclkddy,
+                        calidqtkzdy,
+                        cvnfdjkzdy,
+                        cvnhclkddy,
+                        cvnqtkzdy,
+                        jqmjdkd,
+                        fhz,
+                        lambdaValue,
+                        ymkd,
+                        fdjscgl,
+                        zyyl,
+                        hyl,
+                        noxcgqnd,
+                        Nspsl,
+                        pqwd,
+                        Klpjqyc,
+                        Egrkd,
+                        rypsyl,
+                        cs,
+                        zs,
+                        jqyl,
+                        fuelType,
+                        checkTime,
+                        remark});
+            return ((string)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginobdResultLog(string registCode, string businessId, int jcsxh, string calidfdjkzdy, string calidhclkddy, string calidqtkzdy, string cvnfdjkzdy, string cvnhclkddy, string cvnqtkzdy, double jqmjdkd, double fhz, double lambdaValue, double ymkd, double fdjscgl, double zyyl, double hyl, double noxcgqnd, double Nspsl, double pqwd, double Klpjqyc, double Egrkd, double rypsyl, double cs, double zs, double jqyl, string fuelType, string checkTime, string remark, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("obdResultLog", new object[] {
+                        registCode,
+                        businessId,
+                        jcsxh,
+                        calidfdjkzdy,
+                        calidhclkddy,
+                        calidqtkzdy,
+                        cvnfdjkzdy,
+                        cvnhclkddy,
+                        cvnqtkzdy,
+                        jqmjdkd,
+                        fhz,
+                        lambdaValue,
+                        ymkd,
+                        fdjscgl,
+                        zyyl,
+                        hyl,
+                        noxcgqnd,
+                        Nspsl,
+                        pqwd,
+                        Klpjqyc,
+                        Egrkd,
+                        rypsyl,
+                        cs,
+                        zs,
+                        jqyl,
+                        fuelType,
+                        checkTime,
+                        remark}, callback, asyncState);
+        }
+        
+        public string EndobdResultLog(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((string)(results[0]));
+        }
+        
+        public void obdResultLogAsync(string registCode, string businessId, int jcsxh, string calidfdjkzdy, string calidhclkddy, string calidqtkzdy, string cvnfdjkzdy, string cvnhclkddy, string cvnqtkzdy, double jqmjdkd, double fhz, double lambdaValue, double ymkd, double fdjscgl, double zyyl, double hyl, double noxcgqnd, double Nspsl, double pqwd, double Klpjqyc, double Egrkd, double rypsyl, double cs, double zs, double jqyl, string fuelType, string checkTime, string remark) {
+            this.obdResultLogAsync(registCode, businessId, jcsxh, calidfdjkzdy, calidhclkddy, calidqtkzdy, cvnfdjkzdy, cvnhclkddy, cvnqtkzdy, jqmjdkd, fhz, lambdaValue, ymkd, fdjscgl, zyyl, hyl, noxcgqnd, Nspsl, pqwd, Klpjqyc, Egrkd, rypsyl, cs, zs, jqyl, fuelType, checkTime, remark, null);
+        }
+        
+        public void obdResultLogAsync(string registCode, string businessId, int jcsxh, string calidfdjkzdy, string calidhclkddy, string calidqtkzdy, string cvnfdjkzdy, string cvnhclkddy, string cvnqtkzdy, double jqmjdkd, double fhz, double lambdaValue, double ymkd, double fdjscgl, double zyyl, double hyl, double noxcgqnd, double Nspsl, double pqwd, double Klpjqyc, double Egrkd, double rypsyl, double cs, double zs, double jqyl, string fuelType, string checkTime, string remark, object userState) {
+            if ((this.obdResultLogOperationCompleted == null)) {
+                this.obdResultLogOperationCompleted = new System.Threading.SendOrPostCallback(this.OnobdResultLogOperationCompleted);
+            }
+            this.InvokeAsync("obdResultLog", new object[] {
+                        registCode,
+                        businessId,
+                        jcsxh,
+                        calidfdjkzdy,
+                        calidhclkddy,
+                        calidqtkzdy,
+                        cvnfdjkzdy,
+                        cvnhclkddy,
+                        cvnqtkzdy,
+                        jqmjdkd,
+                        fhz,
+                        lambdaValue,
+                        ymkd,
+                        fdjscgl,
+                        zyyl,
+                        hyl,
+                        noxcgqnd,
+                        Nspsl,
+                        pqwd,
+                        Klpjqyc,
+                        Egrkd,
+                        rypsyl,
+                        cs,
+                        zs,
+                        jqyl,
+                        fuelType,
+                        checkTime,
+                        remark}, this.obdResultLogOperationCompleted, userState);
+        }
+        
+        private void OnobdResultLogOperationCompleted(object arg) {
+            if ((this.obdResultLogCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.obdResultLogCompleted(this, new obdResultLogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://iface.server.webservice.grkj.com/", ResponseNamespace="http://iface.server.webservice.grkj.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string dyhwSelfcheck([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string registCode, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string checkResult, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string checkTimeStart, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string checkTimeEnd, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string remark) {
+            object[] results = this.Invoke("dyhwSelfcheck", new object[] {
+                        registCode,
+                        checkResult,
+                        checkTimeStart,
+                        checkTimeEnd,
+                        remark});
+            return ((string)(results[0]));
+        }
+        
+        public System.IAsyncResult BegindyhwSelfcheck(string registCode, string checkResult, string checkTimeStart, string checkTimeEnd, string remark, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("dyhwSelfcheck", new object[] {
+                        registCode,
+                        checkResult,
+                        checkTimeStart,
+                        checkTimeEnd,
+                        remark}, callback, asyncState);
+        }
+        
+        public string EnddyhwSelfcheck(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((string)(results[0]));
+        }
+        
+        public void dyhwSelfcheckAsync(string registCode, string checkResult, string checkTimeStart, string checkTimeEnd, string remark) {
+            this.dyhwSelfcheckAsync(registCode, checkResult, checkTimeStart, checkTimeEnd, remark, null);
+        }
+        
+        public void dyhwSelfcheckAsync(string registCode, string checkResult, string checkTimeStart, string checkTimeEnd, string remark, object userState) {
+            if ((this.dyhwSelfcheckOperationCompleted == null)) {
+                this.dyhwSelfcheckOperationCompleted = new System.Threading.SendOrPostCallback(this.OndyhwSelfcheckOperationCompleted);
+            }
+            this.InvokeAsync("dyhwSelfcheck", new object[] {
+                        registCode,
+                        checkResult,
+                        checkTimeStart,
+                        checkTimeEnd,
+                        remark}, this.dyhwSelfcheckOperationCompleted, userState);
+        }
+        
+        private void OndyhwSelfcheckOperationCompleted(object arg) {
+            if ((this.dyhwSelfcheckCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.dyhwSelfcheckCompleted(this, new dyhwSelfcheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://iface.server.webservice.grkj.com/", ResponseNamespace="http://iface.server.webservice.grkj.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string cgjSelfcheck([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string registCode, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double HVitualTime, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double HrealTime, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double LvitualTime, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double LrealTime, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double Hpower, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] double Lpower, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string checkResult, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string checkTimeStart, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string checkTimeEnd, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string remark) {
+            object[] results = this.Invoke("cgjSelfcheck", new object[] {
+                        registCode,
+                        HVitualTime,
+                        HrealTime,
+                        LvitualTime,
+                        LrealTime,
+                        Hpower,
+                        Lpower,
+                        checkResult,
+                        checkTimeStart,
+                        checkTimeEnd,
+                        remark});
+            return ((string)(results[0]));
+        }
+        
+        public System.IAsyncResult BegincgjSelfcheck(string registCode, double HVitualTime, double HrealTime, double LvitualTime, double LrealTime, double Hpower, double Lpower, string checkResult, string checkTimeStart, string checkTimeEnd, string remark, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("cgjSelfcheck", new object[] {
+                        registCode,
+                        HVitualTime,
+                        HrealTime,
+                        LvitualTime,
+                        LrealTime,
+                        Hpower,
+                        Lpower,
+                        checkResult,
+                        checkTimeStart,
+                        checkTimeEnd,
+                        remark}, callback, asyncState);
+        }
+        
+        public string EndcgjSelfcheck(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((string)(results[0]));
+        }
+        
+        public void cgjSelfcheckAsync(string registCode, double HVitualTime, double HrealTime, double LvitualTime, double LrealTime, double Hpower, double Lpower, string checkResult, string checkTimeStart, string checkTimeEnd, string remark) {
+            this.cgjSelfcheckAsync(registCode, HVitualTime, HrealTime, LvitualTime, LrealTime, Hpower, Lpower, checkResult, checkTimeStart, checkTimeEnd, remark, null);
+        }
+        
+        public void cgjSelfcheckAsync(string registCode, double HVitualTime, double HrealTime, double LvitualTime, double LrealTime, double Hpower, double Lpower, string checkResult, string checkTimeStart, string checkTimeEnd, string remark, object userState) {
+            if ((this.cgjSelfcheckOperationCompleted == null)) {
+                this.cgjSelfcheckOperationCompleted = new System.Threading.SendOrPostCallback(this.OncgjSelfcheckOperationCompleted);
+            }
+            this.InvokeAsync("cgjSelfcheck", new object[] {
+                        registCode,
+                        HVitualTime,
+                        HrealTime,
+                        LvitualTime,
+                        LrealTime,
+                        Hpower,
+                        Lpower,
+                        checkResult,
+                        checkTimeStart,
+                        checkTimeEnd,
+                        remark}, this.cgjSelfcheckOperationCompleted, userState);
+        }
+        
+        private void OncgjSelfcheckOperationCompleted(object arg) {
+            if ((this.cgjSelfcheckCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.cgjSelfcheckCompleted(this, new cgjSelfcheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://iface.server.webservice.grkj.com/", ResponseNamespace="http://iface.server.webservice.grkj.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string getCarInfo([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string businessId, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string registCode) {
+            object[] results = this.Invoke("getCarInfo", new object[] {
+                        businessId,
+                        registCode});
+            return ((string)(results[0]));
+        }
+        
+        public System.IAsyncResult BegingetCarInfo(string businessId, string registCode, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("getCarInfo", new object[] {
+                        businessId,
+                        registCode}, callback, asyncState);
+        }
+        
+        public string EndgetCarInfo(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((string)(results[0]));
+        }
+        
+        public void getCarInfoAsync(string businessId, string registCode) {
+            this.getCarInfoAsync(businessId, registCode, null);
+        }
+        
+        public void getCarInfoAsync(string businessId, string registCode, object userState) {
+            if ((this.getCarInfoOperationCompleted == null)) {
+                this.getCarInfoOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetCarInfoOperationCompleted);
+            }
+            this.InvokeAsync("getCarInfo", new object[] {
+                        businessId,
+                        registCode}, this.getCarInfoOperationCompleted, userState);
+        }
+        
+        private void OngetCarInfoOperationCompleted(object arg) {
+            if ((this.getCarInfoCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getCarInfoCompleted(this, new getCarInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        public new void CancelAsync(object userState) {
+            base.CancelAsync(userState);
+        }
+    }
+}
+
+#pragma warning restore 1591
