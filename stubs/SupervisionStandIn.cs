@@ -3,14 +3,18 @@
 // It takes SOAP 1.1 POSTs on any path at 127.0.0.1:port, reads the body's wrapper element (the
 // operation, in the service's namespace) and its children (the parameters, by name), answers
 // <{operation}Response xmlns="{namespace}"><return>…</return></…Response>, prints one line per
-// call and keeps the calls for tests to read.
+// call and keeps the calls for tests to read. getSqm issues access codes; jdcjk answers from the
+// station data file (station.json beside it) and checks the access code or the station/vehicle id.
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Text;
 using System.Threading;
 using System.Xml;
+using Newtonsoft.Json;
+using Formatting = Newtonsoft.Json.Formatting;
 using Newtonsoft.Json.Linq;
 
 namespace Stubs
@@ -27,11 +31,14 @@ namespace Stubs
         private const string SoapNamespace = "http://schemas.xmlsoap.org/soap/envelope/";
         private readonly HttpListener listener = new HttpListener();
         private readonly List<ReceivedCall> calls = new List<ReceivedCall>();
+        private readonly HashSet<string> accessCodes = new HashSet<string>();
+        private readonly JObject station;
 
-        public SupervisionStandIn(int port)
+        public SupervisionStandIn(int port, string dataFile = null)
         {
             Url = "http://127.0.0.1:" + port + "/";
             listener.Prefixes.Add(Url);
+            station = JObject.Parse(File.ReadAllText(dataFile ?? Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "station.json")));
         }
 
         public string Url { get; private set; }
@@ -79,7 +86,7 @@ namespace Stubs
                 foreach (XmlNode child in wrapper.ChildNodes)
                     if (child.NodeType == XmlNodeType.Element) call.Parameters[child.LocalName] = child.InnerText;
                 lock (calls) calls.Add(call);
-                var line = call.Operation + " " + JObject.FromObject(call.Parameters).ToString(Newtonsoft.Json.Formatting.None);
+                var line = call.Operation + " " + JObject.FromObject(call.Parameters).ToString(Formatting.None);
                 (Log ?? Console.Out).WriteLine(line);
                 Reply(context.Response, call, Answer(call));
             }
@@ -94,9 +101,65 @@ namespace Stubs
 
         private string Answer(ReceivedCall call)
         {
+            if (call.Operation == "getSqm") return GetSqm(Parameter(call, "jcxbh"));
+            if (call.Operation == "jdcjk") return Jdcjk(Parameter(call, "sqm"), Parameter(call, "jk"), Parameter(call, "jsonData"));
             var answer = new JObject { ["result"] = "1" };
             foreach (var parameter in call.Parameters) answer[parameter.Key] = parameter.Value;
-            return answer.ToString(Newtonsoft.Json.Formatting.None);
+            return answer.ToString(Formatting.None);
+        }
+
+        private static string Parameter(ReceivedCall call, string name)
+        {
+            string value;
+            return call.Parameters.TryGetValue(name, out value) ? value : "";
+        }
+
+        private string GetSqm(string jcxbh)
+        {
+            if (jcxbh == "") return Refuse("jcxbh is empty");
+            var code = Guid.NewGuid().ToString("N");
+            lock (accessCodes) accessCodes.Add(code);
+            return new JObject { ["result"] = "1", ["sqm"] = code }.ToString(Formatting.None);
+        }
+
+        private string Jdcjk(string first, string jk, string jsonData)
+        {
+            try { JObject.Parse(jsonData); }
+            catch (JsonException) { return Refuse("jsonData is not a JSON object"); }
+            var vehicles = (JArray)station["vehicles"];
+            switch (jk)
+            {
+                case "OBD4":
+                case "OBD5":
+                case "OBD6":
+                    if (first != (string)station["jczbh"]) return Refuse("unknown station " + first);
+                    var list = station[jk == "OBD4" ? "staff" : jk == "OBD5" ? "equipment" : "vehicles"];
+                    return new JObject { ["result"] = "1", ["info"] = list }.ToString(Formatting.None);
+                case "OBD1":
+                case "OBD3":
+                    if (!vehicles.Any(v => (string)v["ywid"] == first)) return Refuse("unknown vehicle " + first);
+                    break;
+                default:
+                    lock (accessCodes)
+                        if (!accessCodes.Contains(first)) return Refuse("access code not issued");
+                    var state = station["state"];
+                    var underTest = (JObject)vehicles.First(v => (string)v["ywid"] == (string)state["ywid"]);
+                    if (jk == "JCZT")
+                        return new JObject { ["result"] = "1", ["jczt"] = state["jczt"], ["zjcl"] = underTest["cphm"], ["jcff"] = state["jcff"] }.ToString(Formatting.None);
+                    if (jk == "CLXX")
+                    {
+                        var answer = new JObject { ["result"] = "1" };
+                        answer.Merge(underTest);
+                        return answer.ToString(Formatting.None);
+                    }
+                    break;
+            }
+            return new JObject { ["result"] = "1" }.ToString(Formatting.None);
+        }
+
+        private static string Refuse(string err)
+        {
+            return new JObject { ["result"] = "0", ["err"] = err }.ToString(Formatting.None);
         }
 
         private static void Reply(HttpListenerResponse response, ReceivedCall call, string result)

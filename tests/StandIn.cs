@@ -41,6 +41,13 @@ namespace Tests
                 Assert.Equal(namesAndValues[i + 1], call.Parameters[namesAndValues[i]]);
         }
 
+        // The JSON body of the newest jdcjk call with interface code jk.
+        public static JObject Sent(SupervisionStandIn standIn, string jk)
+        {
+            var call = standIn.Calls.Last(c => c.Operation == "jdcjk" && c.Parameters["jk"] == jk);
+            return JObject.Parse(call.Parameters["jsonData"]);
+        }
+
         public static async Task<T> Within<T>(Task<T> task)
         {
             Assert.Same(task, await Task.WhenAny(task, Task.Delay(15000)));

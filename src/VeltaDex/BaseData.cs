@@ -3,10 +3,6 @@ using System.Web;
 using System.Net.Sockets;
 using System.Data.OleDb;
 using System.Xml.Serialization;
-using SYS.DAL;
-using SYS.MODEL;
-using INIIO;
-using JbtDesign;
 using Newtonsoft.Json;
 using System.Management;
 
