@@ -6,7 +6,7 @@ namespace SYS_DAL
 {
     /// <summary>
     /// 站内自检数据（SQLite，表结构见 SelfCheck.sql）。连接串取自程序配置文件的 connectionStrings 中名为
-    /// "SelfCheck" 的一项。
+    /// "SelfCheck" 的一项，直接打开配置文件读取：Mono 上调用过 SOAP 客户端后 ConfigurationManager 改读 web 配置。
     /// </summary>
     public class SelfCheckDal2019
     {
@@ -15,7 +15,7 @@ namespace SYS_DAL
         /// </summary>
         public DataTable GetLastSelfCheckDataByCheckKind(string checkKind)
         {
-            using (SqliteConnection connection = new SqliteConnection(ConfigurationManager.ConnectionStrings["SelfCheck"].ConnectionString))
+            using (SqliteConnection connection = new SqliteConnection(ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).ConnectionStrings.ConnectionStrings["SelfCheck"].ConnectionString))
             using (SqliteCommand command = new SqliteCommand("SELECT * FROM SelfCheckData WHERE CheckKind = @checkKind ORDER BY Id DESC LIMIT 1", connection))
             {
                 command.Parameters.AddWithValue("@checkKind", checkKind);

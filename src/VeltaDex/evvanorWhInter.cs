@@ -379,9 +379,9 @@ namespace VeltaDex
                         ht.Add("sjhxsj11", model.ACDT.Split(',')[0]);
                         ht.Add("xdwj11", model.WC.Split(',')[0]);
                         ht.Add("mysd12", "25");
-                        ht.Add("llhxsj12", model.ACDT.Split(',')[1]);
+                        ht.Add("llhxsj12", model.CCDT.Split(',')[1]);
                         ht.Add("sjhxsj12", model.ACDT.Split(',')[1]);
-                        ht.Add("xdwj12", model.ACDT.Split(',')[1]);
+                        ht.Add("xdwj12", model.WC.Split(',')[1]);
                     }
                     else
                     {
@@ -401,9 +401,9 @@ namespace VeltaDex
                         ht.Add("sjhxsj21", model.ACDT.Split(',')[0]);
                         ht.Add("xdwj21", model.WC.Split(',')[0]);
                         ht.Add("mysd22", "25");
-                        ht.Add("llhxsj22", model.ACDT.Split(',')[1]);
+                        ht.Add("llhxsj22", model.CCDT.Split(',')[1]);
                         ht.Add("sjhxsj22", model.ACDT.Split(',')[1]);
-                        ht.Add("xdwj22", model.ACDT.Split(',')[1]);
+                        ht.Add("xdwj22", model.WC.Split(',')[1]);
                     }
                     else
                     {
@@ -423,9 +423,9 @@ namespace VeltaDex
                         ht.Add("sjhxsj31", model.ACDT.Split(',')[0]);
                         ht.Add("xdwj31", model.WC.Split(',')[0]);
                         ht.Add("mysd32", "25");
-                        ht.Add("llhxsj32", model.ACDT.Split(',')[1]);
+                        ht.Add("llhxsj32", model.CCDT.Split(',')[1]);
                         ht.Add("sjhxsj32", model.ACDT.Split(',')[1]);
-                        ht.Add("xdwj32", model.ACDT.Split(',')[1]);
+                        ht.Add("xdwj32", model.WC.Split(',')[1]);
                     }
                     else
                     {
