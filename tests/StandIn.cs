@@ -13,13 +13,19 @@ namespace Tests
     // Starts the stand-in service on a free loopback port and checks what it received and answered.
     static class StandIn
     {
-        public static SupervisionStandIn Start()
+        // A loopback port that nothing listens on.
+        public static int FreePort()
         {
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
-            var standIn = new SupervisionStandIn(port) { Log = TextWriter.Null };
+            return port;
+        }
+
+        public static SupervisionStandIn Start()
+        {
+            var standIn = new SupervisionStandIn(FreePort()) { Log = TextWriter.Null };
             standIn.Start();
             return standIn;
         }

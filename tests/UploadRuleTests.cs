@@ -1,7 +1,5 @@
 using System.Data;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using SYS_MODEL;
 using VeltaDex;
 using Xunit;
@@ -42,16 +40,6 @@ namespace Tests
             }
         }
 
-        static ZjFqyDlcData GasAnalyser()
-        {
-            return new ZjFqyDlcData { Co2bz = "12.0", Co2clz = "12.1", Cobz = "3.50", Coclz = "3.49", Nobz = "3000", Noclz = "2990", No2bz = "0", No2clz = "0", Hcbz = "1600", Hcclz = "1605", Pef = "0.520", C3H8 = "3077", Bdjg = "1", Starttime = "s", Endtime = "e" };
-        }
-
-        static ZjNOxDlcData NOxAnalyser()
-        {
-            return new ZjNOxDlcData { Co2Bz = 12, Co2Clz = 12.05, NoBz = 3000, NoClz = 2987.6, Bdjg = "1", StartTime = "s", EndTime = "e" };
-        }
-
         [Fact]
         public void Analyser_response_times_come_from_the_newest_stored_row_or_default_without_one()
         {
@@ -59,18 +47,18 @@ namespace Tests
             using (var standIn = StandIn.Start())
             {
                 var inter = EvvanorWhInterTests.Connect(standIn);
-                Assert.True(inter.uploadSelfCheck_FXY("1", GasAnalyser(), out result, out msg), msg);
+                Assert.True(inter.uploadSelfCheck_FXY("1", UploadTests.GasAnalyser(), out result, out msg), msg);
                 Assert.Equal(new[] { "0", "0" }, new[] { "co2t90", "o2t10" }.Select(k => (string)StandIn.Sent(standIn, "ZJ23")[k]));
-                Assert.True(inter.uploadSelfCheck_NOXFXY("1", NOxAnalyser(), out result, out msg), msg);
+                Assert.True(inter.uploadSelfCheck_NOXFXY("1", UploadTests.NOxAnalyser(), out result, out msg), msg);
                 Assert.Equal(new[] { "-9", "-9" }, new[] { "co2t90", "not10" }.Select(k => (string)StandIn.Sent(standIn, "ZJ23")[k]));
 
                 SelfCheckStore.AddRow("11_x", "old");
                 SelfCheckStore.AddRow("11_x", "new");
                 SelfCheckStore.AddRow("13_h", "nox");
-                Assert.True(inter.uploadSelfCheck_FXY_Five("1", GasAnalyser(), out result, out msg), msg);
+                Assert.True(inter.uploadSelfCheck_FXY_Five("1", UploadTests.GasAnalyser(), out result, out msg), msg);
                 var gas = StandIn.Sent(standIn, "ZJ23");
                 Assert.Equal(new[] { "new10", "new12", "new6", "new2", "new25" }, new[] { "co2t90", "co2t10", "cot90", "hct90", "o2t10" }.Select(k => (string)gas[k]));
-                Assert.True(inter.uploadSelfCheck_NOxFXY_high("1", NOxAnalyser(), out result, out msg), msg);
+                Assert.True(inter.uploadSelfCheck_NOxFXY_high("1", UploadTests.NOxAnalyser(), out result, out msg), msg);
                 var nox = StandIn.Sent(standIn, "ZJ23");
                 Assert.Equal(new[] { "nox23", "nox30", "nox22", "nox28" }, new[] { "co2t90", "co2t10", "not90", "not10" }.Select(k => (string)nox[k]));
             }
@@ -112,10 +100,7 @@ namespace Tests
                 Assert.Equal(new[] { "0", "access code not issued" }, new[] { result, msg });
             }
 
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            var url = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/";
-            probe.Stop();
+            var url = "http://127.0.0.1:" + StandIn.FreePort() + "/";
             int failures = StandIn.LogLines("SocketLogInf.txt", "异常;").Length;
             Assert.False(new evvanorWhInter(url).sendVersion("v2.9", out result, out msg));
             Assert.Equal(failures + 1, StandIn.LogLines("SocketLogInf.txt", "异常;").Length);

@@ -36,12 +36,12 @@ namespace Tests
             return new BDJzhxData { ACDT = "12.3,10,8.5,7,5.5,4", CCDT = "12.1,10.2,8.4,7.1,5.6,4.1", WC = "1.6,2,1.2,1.4,1.8,2.4", PLHP = "1.234,1.1,0.9,0.8,0.7,0.6", DIW = 907, IHP = "4,11,18", BDJG = "合格", StartTime = Start, EndTime = End };
         }
 
-        static ZjFqyDlcData GasAnalyser()
+        internal static ZjFqyDlcData GasAnalyser()
         {
             return new ZjFqyDlcData { Co2bz = "12.0", Co2clz = "12.1", Cobz = "3.50", Coclz = "3.49", Nobz = "3000", Noclz = "2990", No2bz = "0", No2clz = "0", Hcbz = "1600", Hcclz = "1605", O2bz = "0", O2clz = "0.02", Pef = "0.520", C3H8 = "3077", Bdjg = "1", Starttime = Start, Endtime = End, T90CO2 = 3.2, T10CO2 = "3.4", T90CO = 3.1, T10CO = 3.3, T90NO = 4.1, T10NO = 4.4, T90NO2 = 0, T10NO2 = 0, T90HC = 3.0, T10HC = "3.2", T90O2 = 5.2, T10O2 = 5.6 };
         }
 
-        static ZjNOxDlcData NOxAnalyser()
+        internal static ZjNOxDlcData NOxAnalyser()
         {
             return new ZjNOxDlcData { Co2Bz = 12, Co2Clz = 12.05, NoBz = 3000, NoClz = 2987.6, No2Bz = 0, No2Clz = 0, Bdjg = "1", StartTime = Start, EndTime = End, T90CO2 = 3.2, T10CO2 = 3.6, T90NO = 4.1, T10NO = 4.3, T90NO2 = 0, T10NO2 = 0 };
         }
