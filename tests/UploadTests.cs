@@ -203,7 +203,7 @@ namespace Tests
                 Assert.Equal("1.01", (string)StandIn.Sent(standIn, "SDS1")["glkqxs"]);
                 var jzjs = new SYS.Model.JZJS { HK = "0.5", HNO = "600", HZS = "2100", HV = "60", HP = "80", EK = "0.4", ENO = "500", EZS = "1900", EV = "50", EP = "70", ACTMAXHP = "85", MAXLBGL = "88", GLXZXS = "1.02", VELMAXHP = "62", VELMAXHPZS = "2150", REALVELMAXHP = "61", WD = "21", SD = "45", DQY = "81", ZHPD = "合格", JCKSSJ = Start, JCJSSJ = End };
                 Assert.True(inter.uploadSelfCheck_JZJS(jzjs, out result, out msg), msg);
-                Assert.Equal(new[] { "600", "500", "62" }, new[] { "nox100", "nox80", "zdlbglsd" }.Select(k => (string)StandIn.Sent(standIn, "JZ01")[k]));
+                Assert.Equal(new[] { "600", "500", "62", "61" }, new[] { "nox100", "nox80", "zdlbglsd", "zdlbglsjxsd" }.Select(k => (string)StandIn.Sent(standIn, "JZ01")[k]));
                 var smoke = new SYS.Model.Zyjs_Btg { FIRSTDATA = "0.5", SECONDDATA = "0.6", THIRDDATA = "0.55", rev1 = "750", rev2 = "760", rev3 = "755", sczs = "760", WD = "21", SD = "45", DQY = "81", ZHPD = "合格", JCKSSJ = Start, JCJSSJ = End };
                 Assert.True(inter.uploadSelfCheck_BTG(smoke, out result, out msg), msg);
                 Assert.Equal("760", (string)StandIn.Sent(standIn, "BTG1")["dszs2"]);

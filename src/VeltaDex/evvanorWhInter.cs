@@ -327,9 +327,9 @@ namespace VeltaDex
                     ht.Add("sjhxsj31", model.ACDT.Split(',')[0]);
                     ht.Add("xdwj31", model.WC.Split(',')[0]);
                     ht.Add("mysd32", "25");
-                    ht.Add("llhxsj32", model.ACDT.Split(',')[1]);
+                    ht.Add("llhxsj32", model.CCDT.Split(',')[1]);
                     ht.Add("sjhxsj32", model.ACDT.Split(',')[1]);
-                    ht.Add("xdwj32", model.ACDT.Split(',')[1]);
+                    ht.Add("xdwj32", model.WC.Split(',')[1]);
 
                     ht.Add("jckssj", model.StartTime);
                     ht.Add("jcjssj", model.EndTime);
@@ -2794,7 +2794,7 @@ namespace VeltaDex
                 ht.Add("zdlbglfdjzs", model.VELMAXHPZS);
                 ht.Add("fdjdszs", "700");
                 ht.Add("zdlbgljsgtxsd", model.REALVELMAXHP);
-                ht.Add("zdlbglsjxsd", model.VELMAXHPZS);
+                ht.Add("zdlbglsjxsd", model.REALVELMAXHP);
                 ht.Add("wd", model.WD);
                 ht.Add("sd", model.SD);
                 ht.Add("qy", model.DQY);
